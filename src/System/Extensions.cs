@@ -139,5 +139,25 @@ namespace System
             return res;
         }
 
+
+        /// <summary>
+        /// Vrací true, pokud text obsahuje pouze číslice.
+        /// </summary>
+        public static bool IsOnlyDigit(this string text)
+        {
+            foreach (char c in text)
+                if (!char.IsDigit(c)) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Vrací true, pokud text obsahuje pouze písmena.
+        /// </summary>
+        public static bool IsOnlyLetter(this string text)
+        {
+            foreach (char c in text)
+                if (!char.IsLetter(c)) return false;
+            return true;
+        }
     }
 }

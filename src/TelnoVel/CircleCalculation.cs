@@ -78,8 +78,8 @@ namespace TelnoVel
         /// </summary>
         private void Calculate()
         {
-            f_cd = beton.Fcd;
-            f_yd = ocel.Fyd;
+            f_cd = (double)beton.Fcd;
+            f_yd = (double)ocel.Fyd;
             // This is the limit ratio for compression-zone depth. For example, with f_yd = 435 it
             // gives 700 / 1135 = 0.617.
             Eps_lim = 700.0 / (700.0 + f_yd);
@@ -92,8 +92,8 @@ namespace TelnoVel
             // This is the confinement term from the wrapping: strength times thickness times
             // number of layers, over 1.75 times the radius. It adds 4 × Psi_x to Fck, and the sum
             // is divided by 1.5 on the next lines.
-            Psi_x = tka.F_frp * tka.T_frp * n / (r * 1.75);
-            fc_FRP_k = beton.Fck + 4.0 * Psi_x;
+            Psi_x = (double)tka.F_frp * (double)tka.T_frp * n / (r * 1.75);
+            fc_FRP_k = (double)beton.Fck + 4.0 * Psi_x;
             fc_FRP_d = fc_FRP_k / 1.5;
             // S_Cnt must be positive. With zero bars, Values1 stays empty and the Max calls below
             // throw InvalidOperationException.
@@ -681,7 +681,7 @@ namespace TelnoVel
             // among the other limits.
             if (100.0 * Math.Abs(N_sd) / f_yd >= As)
                 IsOk = false;
-            else if (600000.0 * ac / ocel.Fyk >= As)
+            else if (600000.0 * ac / (double)ocel.Fyk >= As)
                 IsOk = false;
             else if (Ac * 2000.0 >= As)
                 IsOk = false;

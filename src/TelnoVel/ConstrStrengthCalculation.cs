@@ -1,5 +1,4 @@
 using System;
-using FEA_database;
 
 namespace TelnoVel
 {

@@ -161,7 +161,7 @@ namespace TelnoVel.Controls
         {
             _calc.ClearGraph();
             foreach (ISpecControl ctrl in _ctrls)
-                ctrl.SetOriginal();
+                ctrl.SetOriginal(DBNull.Value);
         }
 
         /// <summary>
