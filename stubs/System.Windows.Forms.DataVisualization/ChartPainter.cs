@@ -21,20 +21,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.SmoothingMode = SmoothingMode.AntiAlias;
                 using (SolidBrush back = new SolidBrush(chart.BackColor))
                     g.FillRectangle(back, bounds);
-                // Marker sizes are in pixels of the control; they follow the picture's size, as
-                // line widths do when the caller multiplies them for printing.
+                // Marker and font sizes are taken as pixels of the control at 96 dpi and follow the
+                // picture's size against the control's, as line widths do when the caller
+                // multiplies them for printing. So any Graphics gets the same picture.
                 float scale = chart.Height > 0 ? bounds.Height / (float)chart.Height : 1f;
-                using (Font labelFont = new Font("Microsoft Sans Serif", 8f))
+                using (Font labelFont = new Font("Microsoft Sans Serif", 8f * 96f / 72f * scale, GraphicsUnit.World))
                     foreach (ChartArea area in chart.ChartAreas)
                         PaintArea(chart, area, g, bounds, scale, labelFont);
                 foreach (Legend legend in chart.Legends)
                     PaintLegend(chart, legend, g, bounds, scale);
-                PaintTitles(chart, g, bounds);
+                PaintTitles(chart, g, bounds, scale);
             }
             finally
             {
                 g.Restore(state);
             }
+        }
+
+        /// <summary>The font sized in the same units as the drawing rectangle.</summary>
+        private static Font ScaledFont(Font f, float scale)
+        {
+            return new Font(f.FontFamily, f.SizeInPoints * 96f / 72f * scale, f.Style, GraphicsUnit.World, f.GdiCharSet);
         }
 
         private static RectangleF PercentRect(ElementPosition p, Rectangle b)
@@ -245,9 +252,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     items.Add(s);
             if (legend.LegendItemOrder == LegendItemOrder.ReversedSeriesOrder)
                 items.Reverse();
-            float rowH = legend.Font.GetHeight(g) * 1.3f, pad = rowH / 4, sampleW = rowH * 2;
-            float x = rect.X + pad, y = rect.Y + pad;
+            using (Font font = ScaledFont(legend.Font, scale))
             using (Brush text = new SolidBrush(Color.Black))
+            {
+                float rowH = font.GetHeight(g) * 1.3f, pad = rowH / 4, sampleW = rowH * 2;
+                float x = rect.X + pad, y = rect.Y + pad;
                 foreach (Series s in items)
                 {
                     float mid = y + rowH / 2;
@@ -257,36 +266,40 @@ namespace System.Windows.Forms.DataVisualization.Charting
                             g.DrawLine(pen, x, mid, x + sampleW, mid);
                     DrawMarker(g, s, color, new PointF(x + sampleW / 2, mid), scale);
                     string label = s.LegendText != "" ? s.LegendText : s.Name;
-                    DrawText(g, label, legend.Font, text, new RectangleF(x + sampleW + pad, mid, 0, 0), ContentAlignment.MiddleLeft);
+                    DrawText(g, label, font, text, new RectangleF(x + sampleW + pad, mid, 0, 0), ContentAlignment.MiddleLeft);
                     y += rowH;
                 }
+            }
         }
 
-        private static void PaintTitles(Chart chart, Graphics g, Rectangle bounds)
+        private static void PaintTitles(Chart chart, Graphics g, Rectangle bounds, float scale)
         {
             float top = bounds.Y;
             foreach (Title t in chart.Titles)
             {
                 if (string.IsNullOrEmpty(t.Text))
                     continue;
-                SizeF size = g.MeasureString(t.Text, t.Font);
-                float pad = size.Height / 4;
-                RectangleF rect;
-                if (!t.Position.Auto)
-                    rect = PercentRect(t.Position, bounds);
-                else if (t.Docking == Docking.Right)
-                    rect = new RectangleF(bounds.Right - size.Width - pad, bounds.Y, size.Width, bounds.Height);
-                else if (t.Docking == Docking.Left)
-                    rect = new RectangleF(bounds.X + pad, bounds.Y, size.Width, bounds.Height);
-                else if (t.Docking == Docking.Bottom)
-                    rect = new RectangleF(bounds.X, bounds.Bottom - size.Height - pad, bounds.Width, size.Height);
-                else
+                using (Font font = ScaledFont(t.Font, scale))
                 {
-                    rect = new RectangleF(bounds.X, top + pad, bounds.Width, size.Height);
-                    top += size.Height + pad;
+                    SizeF size = g.MeasureString(t.Text, font);
+                    float pad = size.Height / 4;
+                    RectangleF rect;
+                    if (!t.Position.Auto)
+                        rect = PercentRect(t.Position, bounds);
+                    else if (t.Docking == Docking.Right)
+                        rect = new RectangleF(bounds.Right - size.Width - pad, bounds.Y, size.Width, bounds.Height);
+                    else if (t.Docking == Docking.Left)
+                        rect = new RectangleF(bounds.X + pad, bounds.Y, size.Width, bounds.Height);
+                    else if (t.Docking == Docking.Bottom)
+                        rect = new RectangleF(bounds.X, bounds.Bottom - size.Height - pad, bounds.Width, size.Height);
+                    else
+                    {
+                        rect = new RectangleF(bounds.X, top + pad, bounds.Width, size.Height);
+                        top += size.Height + pad;
+                    }
+                    using (Brush brush = new SolidBrush(t.ForeColor))
+                        DrawText(g, t.Text, font, brush, rect, t.Alignment);
                 }
-                using (Brush brush = new SolidBrush(t.ForeColor))
-                    DrawText(g, t.Text, t.Font, brush, rect, t.Alignment);
             }
         }
 
