@@ -133,6 +133,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             float xSide = xLineY <= plot.Top + 0.5f ? -1 : 1;
             float ySide = yLineX >= plot.Right - 0.5f ? 1 : -1;
             float pad = labelFont.GetHeight(g) * 0.25f;
+            // Where both lines cross inside the plot, one label is drawn at the origin's lower left.
+            bool origin = xInside && yInside && area.AxisX.Enabled != AxisEnabled.False;
 
             using (Brush text = new SolidBrush(Color.Black))
             {
@@ -146,8 +148,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     {
                         float px = sx.ToPixel(v);
                         float ly = xLineY + xSide * (outer + pad);
-                        // The label where the Y axis crosses moves aside, off the Y axis line.
-                        bool atCross = yInside && Math.Abs(v - area.AxisY.Crossing) < sx.LabelInterval * 1e-6;
+                        // The label at the origin moves aside, off the Y axis line.
+                        bool atCross = origin && Math.Abs(v - area.AxisY.Crossing) < sx.LabelInterval * 1e-6;
                         ContentAlignment al = xSide > 0
                             ? (atCross ? ContentAlignment.TopRight : ContentAlignment.TopCenter)
                             : (atCross ? ContentAlignment.BottomRight : ContentAlignment.BottomCenter);
@@ -162,8 +164,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         g.DrawLine(pen, yLineX, plot.Top, yLineX, plot.Bottom);
                     foreach (double v in sy.Steps(sy.LabelInterval))
                     {
-                        // The label where the X axis crosses is left to the X axis' label.
-                        if (xInside && area.AxisX.Enabled != AxisEnabled.False && Math.Abs(v - area.AxisX.Crossing) < sy.LabelInterval * 1e-6)
+                        // The label at the origin is left to the X axis.
+                        if (origin && Math.Abs(v - area.AxisX.Crossing) < sy.LabelInterval * 1e-6)
                             continue;
                         float lx = yLineX + ySide * (outer + pad);
                         DrawText(g, FormatValue(v), labelFont, text, new RectangleF(lx, sy.ToPixel(v), 0, 0),
@@ -172,8 +174,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
             }
 
+            // Series are clipped to the plot, widened so that markers on its edge show whole.
+            Region clip = g.Clip;
             foreach (Series s in SeriesOf(chart, area))
             {
+                RectangleF inside = plot;
+                inside.Inflate(s.MarkerSize * scale, s.MarkerSize * scale);
+                g.SetClip(inside, CombineMode.Intersect);
                 PointF[] pts = new PointF[s.Points.Count];
                 for (int i = 0; i < pts.Length; i++)
                     pts[i] = new PointF(sx.ToPixel(s.Points[i].XValue), sy.ToPixel(s.Points[i].YValues[0]));
@@ -184,7 +191,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         g.DrawLines(pen, pts);
                 foreach (PointF p in pts)
                     DrawMarker(g, s, color, p, scale);
+                g.Clip = clip;
             }
+            clip.Dispose();
         }
 
         /// <summary>Draws the major ticks; returns how far they reach on the label side.</summary>

@@ -110,6 +110,14 @@ namespace TelnoVel.Controls
         /// <returns>Pokud je true, pak byly data nactena v poradku.</returns>
         public bool LoadValues(string path)
         {
+            return LoadValues(this, _mf, _ctrls, path);
+        }
+
+        /// <summary>
+        /// Nacte hodnoty poli ctrls ze souboru projektu prj.
+        /// </summary>
+        internal static bool LoadValues(IProjectControl prj, MainForm _mf, List<Control> _ctrls, string path)
+        {
             try
             {
                 XmlDocument xd = new XmlDocument();
@@ -141,14 +149,14 @@ namespace TelnoVel.Controls
                 _mf.tbxPrjName.SelectAll();
                 // Accept marks the loaded values as unmodified, so IsPrjModified reports false
                 // right after loading.
-                Accept();
+                prj.Accept();
                 return true;
             }
             catch
             {
                 // On any load failure the form is reset to its original values, so no half-loaded
                 // project remains.
-                New();
+                prj.New();
                 Msg.ProcessError("Soubor není v požadovaném formátu. Data nelze načíst.");    
                 return false;
             }
@@ -170,6 +178,19 @@ namespace TelnoVel.Controls
         /// <param name="cfg">Nastaveni tisku</param>
         /// <param name="ev">Parametr od systemu</param>
         public void PrintProject(Configs cfg, PrintPageEventArgs ev)
+        {
+            PrintPage(_mf, cfg, ev, ref _prnPage, _prnEndPage, PrintBody);
+        }
+
+        /// <summary>
+        /// Obsah jedne tiskove strany projektu; gLeftMargin a gTop jsou pozice pod hlavickou.
+        /// </summary>
+        internal delegate void PrintBodyHandler(Configs cfg, PrintPageEventArgs ev, PrintMan pm, int page, ref float gLeftMargin, ref float gTop, float right, float width);
+
+        /// <summary>
+        /// Tiskne jednu stranu projektu: ramecek, hlavicku, obsah strany (body) a paticku.
+        /// </summary>
+        internal static void PrintPage(MainForm _mf, Configs cfg, PrintPageEventArgs ev, ref int _prnPage, int _prnEndPage, PrintBodyHandler body)
         {
             try
             {
@@ -200,12 +221,9 @@ namespace TelnoVel.Controls
 
                     float gLeftMargin = left;
                     float gTopMargin = top;
-                    float gLeft = gLeftMargin;
                     float gTop = gTopMargin;
-                    float gTop1 = gTop;
 
                     Pen p = new Pen(Color.Black, 1);
-                    Font hFont = new Font("ARIAL CE", 16, FontStyle.Bold);      // nadpis stranky
                     Font cFont = new Font("ARIAL CE", 8, FontStyle.Regular);    // text copyrightu a firmy
                     StringFormat sf = new StringFormat();
                     sf.Alignment = StringAlignment.Center;
@@ -260,9 +278,76 @@ namespace TelnoVel.Controls
                     // Posun textu
                     gTop += 20;
 
+                    body(cfg, ev, pm, _prnPage, ref gLeftMargin, ref gTop, right, width);
+
+
+                    // The footer is built upward from the bottom margin. Each optional line moves
+                    // gTop up before the next one is drawn.
+                    gTop = bottom - 20;
+
+                    /////////////////////////////////////////////////////////////////////
+                    // Patička
+                    /////////////////////////////////////////////////////////////////////
+                    // Datum a cislo stranky
+                    if (cfg.DatePrn == "true")
+                    {
+                        pm.DrawNormal(gLeftMargin + 10, gTop, "Zpracováno  " + DateTime.Now.ToString("d. MMMM yyyy"));
+                    }
+                    if (cfg.PageNum == "true")
+                    {
+                        pm.DrawNormal(right - 60, gTop, "Strana " + _prnPage.ToString());
+                    }
+                    if (cfg.DatePrn == "true" || cfg.PageNum == "true") gTop -= 30;
+
+                    // Informace o firme
+                    if (cfg.CmpFooter == "true")
+                    {
+                        graph.DrawString(cfg.GetCmpContact(), cFont, Brushes.Black,
+                            new RectangleF(gLeftMargin, gTop, width, 20), sf);
+                        gTop -= 20;
+                        graph.DrawString(cfg.GetCmpAdr(), cFont, Brushes.Black,
+                            new RectangleF(gLeftMargin, gTop, width, 20), sf);
+                        gTop -= 10;
+                    }
+                    else
+                    {
+                        // Without the company footer, the closing line drops back down nearer the
+                        // date and page number row.
+                        gTop += 15;
+                    }
+
+                    // Cara
+                    graph.DrawLine(p, left, gTop, right, gTop);
+
+                    // Must be set before the increment, because _prnPage still holds the page just
+                    // drawn. The job ends after _prnEndPage.
+                    ev.HasMorePages = _prnPage < _prnEndPage;
+                    _prnPage++;
+                }
+                else
+                {
+                    Msg.ProcessWarning("Zvolen příliš malý rozměr papíru. Tisk byl zrušen.");
+                    ev.HasMorePages = false;
+                    ev.Cancel = true;
+                }
+            }
+            catch
+            {
+                ev.Cancel = true;
+                ev.HasMorePages = false;
+            }
+        }
+
+        private void PrintBody(Configs cfg, PrintPageEventArgs ev, PrintMan pm, int page, ref float gLeftMargin, ref float gTop, float right, float width)
+        {
+                    Graphics graph = ev.Graphics;
+                    Font hFont = new Font("ARIAL CE", 16, FontStyle.Bold);      // nadpis stranky
+                    float gLeft = gLeftMargin;
+                    float gTop1 = gTop;
+
                     // Page 1 holds the inputs, results and diagram. Every other page number holds
                     // the point tables, and only when BodyDiagramu is "true".
-                    switch (_prnPage)
+                    switch (page)
                     {
                         case 1:
                             gLeftMargin += 20;
@@ -391,59 +476,10 @@ namespace TelnoVel.Controls
 
                             // Graf
                             gLeftMargin = gLeft;
-                            // The chart is serialized before the print zoom multiplies axis and
-                            // series line widths. It is reloaded in the finally block, so the
-                            // on-screen chart gets its original widths back even if printing
-                            // throws.
-                            using (MemoryStream ms = new MemoryStream())
-                            {
-                                chart.Serializer.Save(ms);
-                                System.Drawing.Drawing2D.GraphicsState state = ev.Graphics.Save();
-                                float dpi = 115f;       // uprava zoomu grafu
-                                try
-                                {
-                                    // Placed from the right edge and below the current text
-                                    // position. The width is trimmed by 50 to leave room for the
-                                    // legend.
-                                    Rectangle printChartRect = new Rectangle((int)right - chart.Width - 32, (int)gTop + 115, chart.Width - 50, chart.Height);
-                                    // A uprava zoomu grafu
-                                    if (ev.Graphics.PageUnit == GraphicsUnit.Display)
-                                    {
-                                        ev.Graphics.PageUnit = GraphicsUnit.Pixel;
-                                        // The zoom is truncated to an integer. Example: a 600 dpi
-                                        // printer gives 600/115 = 5.2, so 5. Rectangle and line
-                                        // widths are multiplied only when the page unit is
-                                        // Display.
-                                        int zoomX = (int)(ev.Graphics.DpiX / dpi);
-                                        int zoomY = (int)(ev.Graphics.DpiY / dpi);
-
-                                        printChartRect.Width *= zoomX;
-                                        printChartRect.Height *= zoomY;
-                                        printChartRect.X *= zoomX;
-                                        printChartRect.Y *= zoomY;
-
-                                        chart.ChartAreas[0].AxisX.LineWidth *= zoomX;                   // hlavni osa X
-                                        chart.ChartAreas[0].AxisX.MajorTickMark.LineWidth *= zoomX;     // znacky osy X
-                                        chart.ChartAreas[0].AxisY.LineWidth *= zoomY;                   // hlavni osa Y
-                                        chart.ChartAreas[0].AxisY.MajorTickMark.LineWidth *= zoomY;     // znacky osy Y
-                                        foreach (System.Windows.Forms.DataVisualization.Charting.Series series in chart.Series)
-                                        {
-                                            series.BorderWidth *= zoomX;                                // cary grafu
-                                        }
-                                    }
-                                    // Originalni hodnota cc cca 115
-
-                                    chart.Printing.PrintPaint(ev.Graphics, printChartRect);
-                                }
-                                finally
-                                {
-                                    // The graphics state is restored before the chart reload, so
-                                    // the PageUnit change does not leak into the rest of the page
-                                    // drawing.
-                                    ev.Graphics.Restore(state);
-                                    chart.Serializer.Load(ms);
-                                }
-                            }
+                            // Placed from the right edge and below the current text
+                            // position. The width is trimmed by 50 to leave room for the
+                            // legend.
+                            PrintChart(chart, ev, new Rectangle((int)right - chart.Width - 32, (int)gTop + 115, chart.Width - 50, chart.Height));
 
                             gLeftMargin = gLeft - 40;
                             break;
@@ -520,61 +556,147 @@ namespace TelnoVel.Controls
                             gLeftMargin = gLeft - 40;
                             break;
                     }
+        }
 
-                    // The footer is built upward from the bottom margin. Each optional line moves
-                    // gTop up before the next one is drawn.
-                    gTop = bottom - 20;
+        /// <summary>
+        /// Nastavi osy grafu podle krivek Body, Body085 a bodu zatizeni Vysledek.
+        /// </summary>
+        internal static void FitAxes(Chart chart)
+        {
+            // _Vyuziti v grafu je jen pro rozmery naruseni - budou maximalni ze vsech grafu
+            Series body = chart.Series["Body"];
+            Series body085 = chart.Series["Body085"];
+            Series zatizeni = chart.Series["Vysledek"];
+            // Min and Max on these series need at least one point each. CalculateGraph
+            // must have filled "Body", "Body085" and "Vysledek", or these calls and
+            // Points[0] throw, and the catch below rethrows.
+            double mInX = body.Points.Max(m => m.XValue);
+            double mAInX = body.Points.Min(m => m.XValue);
+            double mInY = body.Points.Max(m => m.YValues[0]);
+            double mAInY = body.Points.Min(m => m.YValues[0]);
+            double m85InX = body085.Points.Max(m => m.XValue);
+            double m85AInX = body085.Points.Min(m => m.XValue);
+            double m85InY = body085.Points.Max(m => m.YValues[0]);
+            double m85AInY = body085.Points.Min(m => m.YValues[0]);
+            // The load point is taken into the extremes together with both curves, so the
+            // axes always keep the load point in view even when it lies outside the
+            // diagram.
+            List<double> tmpXMax = new List<double>() { zatizeni.Points[0].XValue, mInX, m85InX };
+            List<double> tmpXMin = new List<double>() { zatizeni.Points[0].XValue, mAInX, m85AInX };
+            List<double> tmpYMax = new List<double>() { zatizeni.Points[0].YValues[0], mInY, m85InY };
+            List<double> tmpYMin = new List<double>() { zatizeni.Points[0].YValues[0], mAInY, m85AInY };
+            double xMax = tmpXMax.Max();
+            double xAMin = tmpXMin.Min();
+            double yMax = tmpYMax.Max();
+            double yAMin = tmpYMin.Min();
 
-                    /////////////////////////////////////////////////////////////////////
-                    // Patička
-                    /////////////////////////////////////////////////////////////////////
-                    // Datum a cislo stranky
-                    if (cfg.DatePrn == "true")
-                    {
-                        pm.DrawNormal(gLeftMargin + 10, gTop, "Zpracováno  " + DateTime.Now.ToString("d. MMMM yyyy"));
-                    }
-                    if (cfg.PageNum == "true")
-                    {
-                        pm.DrawNormal(right - 60, gTop, "Strana " + _prnPage.ToString());
-                    }
-                    if (cfg.DatePrn == "true" || cfg.PageNum == "true") gTop -= 30;
+            Axis xAxis = chart.ChartAreas[0].AxisX;
+            Axis yAxis = chart.ChartAreas[0].AxisY;
+            double tempPlusX = Math.Abs(xMax);
+            double tempMinusX = Math.Abs(xAMin);
+            double tempPlusY = Math.Abs(yMax);
+            double tempMinusY = Math.Abs(yAMin);
+            double highValueX = tempPlusX > tempMinusX ? tempPlusX : tempMinusX;
+            double highValueY = tempPlusY > tempMinusY ? tempPlusY : tempMinusY;
+            string strhighValueX = ((int)highValueX).ToString();
+            string strhighValueY = ((int)highValueY).ToString();
+            int inthighValueX = strhighValueX.Length;
+            int inthighValueY = strhighValueY.Length;
+            // The tick interval is 10 to the power of (digit count − 1) of the largest
+            // absolute value. Example: 347.2 has 3 digits, so the interval is 100; 8.4 has
+            // 1 digit, so it is 1. Values below 1 truncate to "0" and also give 1.
+            double intervalX = Math.Pow(10, inthighValueX - 1);
+            double intervalY = Math.Pow(10, inthighValueY - 1);
+            // Rounds the X range outward to whole intervals. Example: xMax 347.2 and xAMin
+            // −120 with interval 100 give Floor(3.472)·100+100 = 400 and
+            // Ceiling(−1.2)·100−100 = −200, so the axis runs from −200 to 400.
+            double maxInter = Math.Floor(xMax / intervalX) * intervalX + intervalX;
+            double minInter = Math.Ceiling(xAMin / intervalX) * intervalX - intervalX;
+            double maxInterY = Math.Floor(yMax / intervalY) * intervalY + intervalY;
+            double minInterY = Math.Ceiling(yAMin / intervalY) * intervalY - intervalY;
 
-                    // Informace o firme
-                    if (cfg.CmpFooter == "true")
-                    {
-                        graph.DrawString(cfg.GetCmpContact(), cFont, Brushes.Black,
-                            new RectangleF(gLeftMargin, gTop, width, 20), sf);
-                        gTop -= 20;
-                        graph.DrawString(cfg.GetCmpAdr(), cFont, Brushes.Black,
-                            new RectangleF(gLeftMargin, gTop, width, 20), sf);
-                        gTop -= 10;
-                    }
-                    else
-                    {
-                        // Without the company footer, the closing line drops back down nearer the
-                        // date and page number row.
-                        gTop += 15;
-                    }
+            // Osa X
+            xAxis.Maximum = maxInter;
+            xAxis.Minimum = minInter;
+            xAxis.Interval = intervalX;
+            xAxis.LabelStyle.Interval = intervalX;
 
-                    // Cara
-                    graph.DrawLine(p, left, gTop, right, gTop);
+            // OSA Y
+            yAxis.Maximum = maxInterY;
+            yAxis.Minimum = minInterY;
+            yAxis.Interval = intervalY;
+            yAxis.LabelStyle.Interval = intervalY;
 
-                    // Must be set before the increment, because _prnPage still holds the page just
-                    // drawn. The job ends after _prnEndPage.
-                    ev.HasMorePages = _prnPage < _prnEndPage;
-                    _prnPage++;
-                }
-                else
-                {
-                    Msg.ProcessWarning("Zvolen příliš malý rozměr papíru. Tisk byl zrušen.");
-                    ev.HasMorePages = false;
-                    ev.Cancel = true;
-                }
-            }
-            catch
+            // Popisky na kraji
+            // Zatizeni
+            ElementPosition epM = chart.Titles["Moment"].Position;
+            epM.Auto = false;
+            epM.X = 94;
+            // The Y axis is reversed, so this fraction gives where N = 0 lies down the
+            // plot. Example: range −200..400 gives 200/600·80+17 ≈ 43.7.
+            epM.Y = (float)Math.Abs(minInterY / (maxInterY - minInterY) * 80) + 17;
+
+            ElementPosition epT = chart.Titles["Tlak"].Position;
+            epT.Auto = false;
+            // Moves the "N [kN]" label left by the share of the X range above zero.
+            // Example: range −200..400 gives 82 − 400/600·80 ≈ 28.7.
+            epT.X = 82 - (float)Math.Abs((maxInter / (maxInter - minInter) * 80));
+            epT.Y = 12;
+        }
+
+        /// <summary>
+        /// Tiskne graf do obdelniku printChartRect strany.
+        /// </summary>
+        internal static void PrintChart(Chart chart, PrintPageEventArgs ev, Rectangle printChartRect)
+        {
+            // The chart is serialized before the print zoom multiplies axis and
+            // series line widths. It is reloaded in the finally block, so the
+            // on-screen chart gets its original widths back even if printing
+            // throws.
+            using (MemoryStream ms = new MemoryStream())
             {
-                ev.Cancel = true;
-                ev.HasMorePages = false;
+                chart.Serializer.Save(ms);
+                System.Drawing.Drawing2D.GraphicsState state = ev.Graphics.Save();
+                float dpi = 115f;       // uprava zoomu grafu
+                try
+                {
+                    // A uprava zoomu grafu
+                    if (ev.Graphics.PageUnit == GraphicsUnit.Display)
+                    {
+                        ev.Graphics.PageUnit = GraphicsUnit.Pixel;
+                        // The zoom is truncated to an integer. Example: a 600 dpi
+                        // printer gives 600/115 = 5.2, so 5. Rectangle and line
+                        // widths are multiplied only when the page unit is
+                        // Display.
+                        int zoomX = (int)(ev.Graphics.DpiX / dpi);
+                        int zoomY = (int)(ev.Graphics.DpiY / dpi);
+
+                        printChartRect.Width *= zoomX;
+                        printChartRect.Height *= zoomY;
+                        printChartRect.X *= zoomX;
+                        printChartRect.Y *= zoomY;
+
+                        chart.ChartAreas[0].AxisX.LineWidth *= zoomX;                   // hlavni osa X
+                        chart.ChartAreas[0].AxisX.MajorTickMark.LineWidth *= zoomX;     // znacky osy X
+                        chart.ChartAreas[0].AxisY.LineWidth *= zoomY;                   // hlavni osa Y
+                        chart.ChartAreas[0].AxisY.MajorTickMark.LineWidth *= zoomY;     // znacky osy Y
+                        foreach (System.Windows.Forms.DataVisualization.Charting.Series series in chart.Series)
+                        {
+                            series.BorderWidth *= zoomX;                                // cary grafu
+                        }
+                    }
+                    // Originalni hodnota cc cca 115
+
+                    chart.Printing.PrintPaint(ev.Graphics, printChartRect);
+                }
+                finally
+                {
+                    // The graphics state is restored before the chart reload, so
+                    // the PageUnit change does not leak into the rest of the page
+                    // drawing.
+                    ev.Graphics.Restore(state);
+                    chart.Serializer.Load(ms);
+                }
             }
         }
 
@@ -613,85 +735,7 @@ namespace TelnoVel.Controls
 
                     _calc.CalculateGraph();
 
-                    // _Vyuziti v grafu je jen pro rozmery naruseni - budou maximalni ze vsech grafu
-                    Series body = chart.Series["Body"];
-                    Series body085 = chart.Series["Body085"];
-                    Series zatizeni = chart.Series["Vysledek"];
-                    // Min and Max on these series need at least one point each. CalculateGraph
-                    // must have filled "Body", "Body085" and "Vysledek", or these calls and
-                    // Points[0] throw, and the catch below rethrows.
-                    double mInX = body.Points.Max(m => m.XValue);
-                    double mAInX = body.Points.Min(m => m.XValue);
-                    double mInY = body.Points.Max(m => m.YValues[0]);
-                    double mAInY = body.Points.Min(m => m.YValues[0]);
-                    double m85InX = body085.Points.Max(m => m.XValue);
-                    double m85AInX = body085.Points.Min(m => m.XValue);
-                    double m85InY = body085.Points.Max(m => m.YValues[0]);
-                    double m85AInY = body085.Points.Min(m => m.YValues[0]);
-                    // The load point is taken into the extremes together with both curves, so the
-                    // axes always keep the load point in view even when it lies outside the
-                    // diagram.
-                    List<double> tmpXMax = new List<double>() { zatizeni.Points[0].XValue, mInX, m85InX };
-                    List<double> tmpXMin = new List<double>() { zatizeni.Points[0].XValue, mAInX, m85AInX };
-                    List<double> tmpYMax = new List<double>() { zatizeni.Points[0].YValues[0], mInY, m85InY };
-                    List<double> tmpYMin = new List<double>() { zatizeni.Points[0].YValues[0], mAInY, m85AInY };
-                    double xMax = tmpXMax.Max();
-                    double xAMin = tmpXMin.Min();
-                    double yMax = tmpYMax.Max();
-                    double yAMin = tmpYMin.Min();
-
-                    Axis xAxis = chart.ChartAreas[0].AxisX;
-                    Axis yAxis = chart.ChartAreas[0].AxisY;
-                    double tempPlusX = Math.Abs(xMax);
-                    double tempMinusX = Math.Abs(xAMin);
-                    double tempPlusY = Math.Abs(yMax);
-                    double tempMinusY = Math.Abs(yAMin);
-                    double highValueX = tempPlusX > tempMinusX ? tempPlusX : tempMinusX;
-                    double highValueY = tempPlusY > tempMinusY ? tempPlusY : tempMinusY;
-                    string strhighValueX = ((int)highValueX).ToString();
-                    string strhighValueY = ((int)highValueY).ToString();
-                    int inthighValueX = strhighValueX.Length;
-                    int inthighValueY = strhighValueY.Length;
-                    // The tick interval is 10 to the power of (digit count − 1) of the largest
-                    // absolute value. Example: 347.2 has 3 digits, so the interval is 100; 8.4 has
-                    // 1 digit, so it is 1. Values below 1 truncate to "0" and also give 1.
-                    double intervalX = Math.Pow(10, inthighValueX - 1);
-                    double intervalY = Math.Pow(10, inthighValueY - 1);
-                    // Rounds the X range outward to whole intervals. Example: xMax 347.2 and xAMin
-                    // −120 with interval 100 give Floor(3.472)·100+100 = 400 and
-                    // Ceiling(−1.2)·100−100 = −200, so the axis runs from −200 to 400.
-                    double maxInter = Math.Floor(xMax / intervalX) * intervalX + intervalX;
-                    double minInter = Math.Ceiling(xAMin / intervalX) * intervalX - intervalX;
-                    double maxInterY = Math.Floor(yMax / intervalY) * intervalY + intervalY;
-                    double minInterY = Math.Ceiling(yAMin / intervalY) * intervalY - intervalY;
-
-                    // Osa X
-                    xAxis.Maximum = maxInter;
-                    xAxis.Minimum = minInter;
-                    xAxis.Interval = intervalX;
-                    xAxis.LabelStyle.Interval = intervalX;
-
-                    // OSA Y
-                    yAxis.Maximum = maxInterY;
-                    yAxis.Minimum = minInterY;
-                    yAxis.Interval = intervalY;
-                    yAxis.LabelStyle.Interval = intervalY;
-
-                    // Popisky na kraji
-                    // Zatizeni
-                    ElementPosition epM = chart.Titles["Moment"].Position;
-                    epM.Auto = false;
-                    epM.X = 94;
-                    // The Y axis is reversed, so this fraction gives where N = 0 lies down the
-                    // plot. Example: range −200..400 gives 200/600·80+17 ≈ 43.7.
-                    epM.Y = (float)Math.Abs(minInterY / (maxInterY - minInterY) * 80) + 17;
-
-                    ElementPosition epT = chart.Titles["Tlak"].Position;
-                    epT.Auto = false;
-                    // Moves the "N [kN]" label left by the share of the X range above zero.
-                    // Example: range −200..400 gives 82 − 400/600·80 ≈ 28.7.
-                    epT.X = 82 - (float)Math.Abs((maxInter / (maxInter - minInter) * 80));
-                    epT.Y = 12;
+                    FitAxes(chart);
 
                     chart.Visible = true;
                 }
@@ -721,6 +765,14 @@ namespace TelnoVel.Controls
         /// <param name="fileName">nazev souboru</param>
         public void SaveValues(string lastDir, string fileName)
         {
+            SaveValues(this, _ctrls, "SQUARE_PILLAR", lastDir, fileName);
+        }
+
+        /// <summary>
+        /// Ulozi hodnoty poli ctrls projektu prj typu typProjektu do souboru.
+        /// </summary>
+        internal static void SaveValues(IProjectControl prj, List<Control> _ctrls, string typProjektu, string lastDir, string fileName)
+        {
             // The file is overwritten if it exists. The path is joined with a backslash, so
             // lastDir must not end with one.
             XmlTextWriter xtw = new XmlTextWriter(lastDir + "\\" + fileName, System.Text.Encoding.UTF8);
@@ -728,7 +780,7 @@ namespace TelnoVel.Controls
             xtw.Formatting = Formatting.Indented;
             xtw.WriteStartDocument();
             xtw.WriteStartElement("Projekt");
-            xtw.WriteElementString("TypProjektu", "SQUARE_PILLAR");
+            xtw.WriteElementString("TypProjektu", typProjektu);
             foreach (Control c in _ctrls)
             {
                 xtw.WriteElementString(c.Name, c.Text);
@@ -738,7 +790,7 @@ namespace TelnoVel.Controls
             xtw.Flush();
             xtw.Close();
             // Accept marks the current values as saved, so IsPrjModified returns false afterwards.
-            Accept();
+            prj.Accept();
         }
 
         public void SetPrint(int startPage, int endPage)
@@ -751,18 +803,18 @@ namespace TelnoVel.Controls
         /// Rejects empty text, and also zero for numeric filters. Focus moves to the offending
         /// field before the exception so the user lands on it.
         /// </summary>
-        private void Validate(SpecEdit ctrl, string name)
+        internal static void Validate(SpecEdit ctrl, string name)
         {
             if (ctrl.Text.Trim().Length == 0)
             {
-                ActiveControl = ctrl;
+                ctrl.GetContainerControl().ActiveControl = ctrl;
                 throw new ValidateException("Vstupní pole {0} musí obsahovat hodnotu.", name);
             }
             if (ctrl.IsFloatFilter())
             {
                 if (ctrl.DecimalValue.Value == 0)
                 {
-                    ActiveControl = ctrl;
+                    ctrl.GetContainerControl().ActiveControl = ctrl;
                     throw new ValidateException("Vstupní pole {0} musí obsahovat nenulovou hodnotu.", name);
                 }
             }
@@ -770,7 +822,7 @@ namespace TelnoVel.Controls
             {
                 if (ctrl.IntValue.Value == 0)
                 {
-                    ActiveControl = ctrl;
+                    ctrl.GetContainerControl().ActiveControl = ctrl;
                     throw new ValidateException("Vstupní pole {0} musí obsahovat nenulovou hodnotu.", name);
                 }
             }
@@ -779,11 +831,11 @@ namespace TelnoVel.Controls
         /// <summary>
         /// Rejects a combo box with no selection.
         /// </summary>
-        private void Validate(SpecCombo ctrl, string name)
+        internal static void Validate(SpecCombo ctrl, string name)
         {
             if (ctrl.SelectedIndex == -1)
             {
-                ActiveControl = ctrl;
+                ctrl.GetContainerControl().ActiveControl = ctrl;
                 throw new ValidateException("Vstupní pole {0} musí obsahovat hodnotu.", name);
             }
         }
