@@ -120,6 +120,25 @@ namespace TelnoVel.Controls
                 lblUnit.Width = value;
             }
         }
+        /// <summary>
+        /// The hosted field, placed in panelCtrl to fill the space between label and unit.
+        /// </summary>
+        [DefaultValue(null)]
+        public ISpecControl SpecControl
+        {
+            get
+            {
+                return _ctrl;
+            }
+            set
+            {
+                _ctrl = value;
+                panelCtrl.Controls.Clear();
+                if (value == null) return;
+                ((Control)value).Dock = DockStyle.Fill;
+                panelCtrl.Controls.Add((Control)value);
+            }
+        }
         public LabelUnitControl()
         {
             InitializeComponent();
