@@ -56,13 +56,21 @@ namespace TelnoVel.Tests
         }
 
         /// <summary>
-        /// A shown main window with its own settings file in a new temporary folder.
+        /// A new empty temporary folder.
         /// </summary>
-        public static MainForm NewMainForm()
+        public static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "telnovel-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            MainForm mf = new MainForm(Path.Combine(dir, "Telnovel.cfg"));
+            return dir;
+        }
+
+        /// <summary>
+        /// A shown main window whose settings file is in the given folder, by default a new one.
+        /// </summary>
+        public static MainForm NewMainForm(string dir = null)
+        {
+            MainForm mf = new MainForm(Path.Combine(dir ?? NewFolder(), "Telnovel.cfg"));
             mf.Show();
             return mf;
         }

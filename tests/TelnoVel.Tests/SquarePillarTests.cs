@@ -7,7 +7,7 @@ namespace TelnoVel.Tests
 {
     public class SquarePillarTests
     {
-        private static SquarePillarControl NewProject(MainForm mf)
+        internal static SquarePillarControl NewProject(MainForm mf)
         {
             mf.NewProject(PrjType.SquarePillarProject);
             SquarePillarControl ctrl = (SquarePillarControl)mf.Project;
