@@ -274,7 +274,7 @@ namespace TelnoVel
 						St2 = false;
 					}
 					// napočítat polohu
-					xpom = (As1*OclTahFyd-As2*OclTlakFyd-b*d0*BetFcd)/0.8*b0*BetFcd;
+					xpom = (As1*OclTahFyd-As2*OclTlakFyd-b*d0*BetFcd)/(0.8*b0*BetFcd);
 					// moment do pomocné proměnné
 				
 					MRd0pom = As2*OclTlakFyd*(d-d2)+b*d0*BetFcd*(d-d0/2)+0.8*xpom*b0*BetFcd*(d-d0-0.4*xpom);
@@ -363,7 +363,7 @@ namespace TelnoVel
 						St3 = false;
 					}
 					// napočítat polohu
-					xpom = (As1*OclTahFyd+sou2-As2*OclTlakFyd-b*d0*BetFcd)/0.8*b0*BetFcd;
+					xpom = (As1*OclTahFyd+sou2-As2*OclTlakFyd-b*d0*BetFcd)/(0.8*b0*BetFcd);
 					if (xpom>(pom-d0))
 						xpom=pom-d0 ;
 
