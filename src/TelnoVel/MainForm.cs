@@ -19,6 +19,7 @@ namespace TelnoVel
         /// </summary>
         private static readonly Dictionary<string, PrjType> _prjTypes = new Dictionary<string, PrjType>
         {
+            { "CONSTRUCT_STRENGTH", PrjType.ConstructStrengthProject },
             { "SQUARE_PILLAR", PrjType.SquarePillarProject }
         };
 
@@ -50,6 +51,7 @@ namespace TelnoVel
             switch (type)
             {
                 case PrjType.SquarePillarProject: return new SquarePillarControl(this);
+                case PrjType.ConstructStrengthProject: return new ConstrStrengthControl(this);
                 default: return null;
             }
         }
