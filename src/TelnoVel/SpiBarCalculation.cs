@@ -311,7 +311,7 @@ namespace TelnoVel
             if (double.IsNaN(m73))
                 this.m73= 0;
             else
-                this.m73= Math.Round(m73, 2);
+                this.m73= Math.Round(m73, 5);
             if (double.IsNaN(m77))
                 this.m77= 0;
             else
