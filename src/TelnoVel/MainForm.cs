@@ -19,8 +19,9 @@ namespace TelnoVel
         /// </summary>
         private static readonly Dictionary<string, PrjType> _prjTypes = new Dictionary<string, PrjType>
         {
+            { "SQUARE_PILLAR", PrjType.SquarePillarProject },
             { "CONSTRUCT_STRENGTH", PrjType.ConstructStrengthProject },
-            { "SQUARE_PILLAR", PrjType.SquarePillarProject }
+            { "SPI_BAR", PrjType.SpiBarProject }
         };
 
         private const string FILE_FILTER = "Projekt Telnovel (*.tvl)|*.tvl|Všechny soubory (*.*)|*.*";
@@ -52,6 +53,7 @@ namespace TelnoVel
             {
                 case PrjType.SquarePillarProject: return new SquarePillarControl(this);
                 case PrjType.ConstructStrengthProject: return new ConstrStrengthControl(this);
+                case PrjType.SpiBarProject: return new SpiBarControl(this);
                 default: return null;
             }
         }
