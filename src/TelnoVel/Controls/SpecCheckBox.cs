@@ -143,6 +143,16 @@ namespace TelnoVel.Controls
             set => this.Name = value;
         }
 
+        /// <summary>
+        /// The text kept in the project file is the state, "1" or "0" as in Original; the
+        /// control's own Text is its caption.
+        /// </summary>
+        string ISpecControl.Text
+        {
+            get => this.Checked ? "1" : "0";
+            set => this.Checked = value == "1" || (value ?? "").ToUpper() == "TRUE";
+        }
+
         #endregion
     }
 }

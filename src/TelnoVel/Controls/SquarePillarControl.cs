@@ -137,7 +137,7 @@ namespace TelnoVel.Controls
                     {
                         XmlNode node = xe.SelectSingleNode(c.Name);
                         if (node != null)
-                            c.Text = node.InnerText;
+                            ((ISpecControl)c).Text = node.InnerText;
                     }
                 }
                 else
@@ -668,8 +668,8 @@ namespace TelnoVel.Controls
                         // printer gives 600/115 = 5.2, so 5. Rectangle and line
                         // widths are multiplied only when the page unit is
                         // Display.
-                        int zoomX = (int)(ev.Graphics.DpiX / dpi);
-                        int zoomY = (int)(ev.Graphics.DpiY / dpi);
+                        int zoomX = Math.Max(1, (int)(ev.Graphics.DpiX / dpi));
+                        int zoomY = Math.Max(1, (int)(ev.Graphics.DpiY / dpi));
 
                         printChartRect.Width *= zoomX;
                         printChartRect.Height *= zoomY;
@@ -783,7 +783,7 @@ namespace TelnoVel.Controls
             xtw.WriteElementString("TypProjektu", typProjektu);
             foreach (Control c in _ctrls)
             {
-                xtw.WriteElementString(c.Name, c.Text);
+                xtw.WriteElementString(c.Name, ((ISpecControl)c).Text);
             }
             xtw.WriteEndElement();
             xtw.WriteEndDocument();
