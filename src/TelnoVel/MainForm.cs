@@ -19,7 +19,8 @@ namespace TelnoVel
         /// </summary>
         private static readonly Dictionary<string, PrjType> _prjTypes = new Dictionary<string, PrjType>
         {
-            { "SQUARE_PILLAR", PrjType.SquarePillarProject }
+            { "SQUARE_PILLAR", PrjType.SquarePillarProject },
+            { "CIRCLE_PILLAR", PrjType.CirclePillarProject }
         };
 
         private const string FILE_FILTER = "Projekt Telnovel (*.tvl)|*.tvl|Všechny soubory (*.*)|*.*";
@@ -50,6 +51,7 @@ namespace TelnoVel
             switch (type)
             {
                 case PrjType.SquarePillarProject: return new SquarePillarControl(this);
+                case PrjType.CirclePillarProject: return new CirclePillarControl(this);
                 default: return null;
             }
         }
