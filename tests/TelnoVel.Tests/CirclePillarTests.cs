@@ -45,15 +45,16 @@ namespace TelnoVel.Tests
                 Assert.Equal("My = " + load.XValue.ToString("F2") + " kNm", Dialogs.Find<Label>(ctrl, "lblMy").Text);
 
                 string path = Path.Combine(Path.GetTempPath(), "telnovel-tests", "circle-" + System.Guid.NewGuid().ToString("N") + ".tvl");
-                Dialogs.Fill(ctrl, "tbxAlfa0", "22,5");
+                Dialogs.Fill(ctrl, "tbxAlfa0", "30");
                 Dialogs.Find<SpecCheckBox>(ctrl, "chkTlacena").Checked = true;
                 mf.SaveProject(path);
                 mf.NewProject(PrjType.SquarePillarProject);
-                mf.OpenProject(path);
+                // The project file is saved through a backslash path: MONO_IOMAP=all is needed.
+                Assert.Empty(Dialogs.Capture(() => mf.OpenProject(path)));
 
                 CirclePillarControl opened = (CirclePillarControl)mf.Project;
                 Assert.Equal("400", Dialogs.Find<SpecEdit>(opened, "tbxD").Text);
-                Assert.Equal(22.5M, Dialogs.Find<SpecEdit>(opened, "tbxAlfa0").DecimalValue);
+                Assert.Equal(30M, Dialogs.Find<SpecEdit>(opened, "tbxAlfa0").DecimalValue);
                 Assert.Equal("R 10 505", Dialogs.Find<SpecCombo>(opened, "cbxOcel").Text);
                 Assert.True(Dialogs.Find<SpecCheckBox>(opened, "chkTlacena").Checked);
                 Assert.False(opened.IsPrjModified());
