@@ -20,6 +20,7 @@ namespace TelnoVel
         private static readonly Dictionary<string, PrjType> _prjTypes = new Dictionary<string, PrjType>
         {
             { "SQUARE_PILLAR", PrjType.SquarePillarProject },
+            { "CIRCLE_PILLAR", PrjType.CirclePillarProject },
             { "CONSTRUCT_STRENGTH", PrjType.ConstructStrengthProject },
             { "SPI_BAR", PrjType.SpiBarProject }
         };
@@ -52,6 +53,7 @@ namespace TelnoVel
             switch (type)
             {
                 case PrjType.SquarePillarProject: return new SquarePillarControl(this);
+                case PrjType.CirclePillarProject: return new CirclePillarControl(this);
                 case PrjType.ConstructStrengthProject: return new ConstrStrengthControl(this);
                 case PrjType.SpiBarProject: return new SpiBarControl(this);
                 default: return null;
