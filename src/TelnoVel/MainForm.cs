@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -308,6 +309,8 @@ namespace TelnoVel
             using (PrintDialog dlg = new PrintDialog())
             {
                 dlg.Document = GetPrintDocument();
+                // Mono's print preview leaves its own controller on the document.
+                printDoc.PrintController = new StandardPrintController();
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                     printDoc.Print();
             }
@@ -331,7 +334,28 @@ namespace TelnoVel
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            _prj.PrintProject(_cfg, e);
+            if (!e.Graphics.VisibleClipBounds.IsEmpty)
+            {
+                _prj.PrintProject(_cfg, e);
+                return;
+            }
+            // Mono's printer graphics reports no printable area, which the print would take as
+            // unprintable margins of half the page: the page is drawn on a bitmap of the page at
+            // one pixel per hundredth of an inch instead, and the bitmap onto the printed page.
+            using (Bitmap page = new Bitmap(e.PageBounds.Width, e.PageBounds.Height))
+            {
+                page.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    PrintPageEventArgs ev = new PrintPageEventArgs(g, e.MarginBounds, e.PageBounds, e.PageSettings);
+                    _prj.PrintProject(_cfg, ev);
+                    e.HasMorePages = ev.HasMorePages;
+                    e.Cancel = ev.Cancel;
+                }
+                e.Graphics.PageUnit = GraphicsUnit.Inch;
+                e.Graphics.DrawImage(page, new RectangleF(0, 0, e.PageBounds.Width / 100f, e.PageBounds.Height / 100f));
+            }
         }
 
         private void mnuKonec_Click(object sender, EventArgs e)
