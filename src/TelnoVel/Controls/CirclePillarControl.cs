@@ -456,34 +456,80 @@ namespace TelnoVel.Controls
 
         private System.ComponentModel.IContainer components = null;
         private Panel panelGeo;
-        private Panel panelVyztuz;
-        private Panel panelMat;
-        private Panel panelZat;
-        private Panel panelChart;
-        private Panel panelResults;
+        private Label label1;
+        private Label label2;
+        private Label label3;
         private SpecEdit tbxD;
+        private Label label4;
+        private Label label5;
+        private Label label6;
         private SpecEdit tbxH;
+        private Label label7;
+        private Panel panelVyztuz;
+        private Label label8;
+        private Label label9;
+        private Label label10;
         private SpecEdit tbxSCnt;
+        private Label label11;
         private SpecEdit tbxSR;
+        private Label label12;
+        private Label label13;
+        private Label label14;
+        private Label label15;
         private SpecEdit tbxCmin;
+        private Label label16;
+        private Panel panelMat;
+        private Label label17;
+        private Label label18;
         private SpecCombo cbxBeton;
+        private Label label19;
         private SpecCombo cbxOcel;
+        private Label label20;
         private SpecEdit tbxWrap;
+        private Label label21;
+        private Label label22;
         private SpecEdit tbxN;
+        private LinkLabel linkDoc;
+        private Panel panelZat;
+        private Label label23;
+        private Label label24;
+        private Label label25;
+        private Label label26;
         private SpecEdit tbxNsd;
+        private Label label27;
+        private Label label28;
+        private Label label29;
+        private Label label30;
         private SpecEdit tbxMyh;
-        private SpecEdit tbxMyd;
+        private Label label31;
+        private Label label32;
+        private Label label33;
         private SpecEdit tbxMzh;
+        private Label label34;
+        private Label label35;
+        private Label label36;
+        private Label label37;
+        private SpecEdit tbxMyd;
+        private Label label38;
+        private Label label39;
+        private Label label40;
         private SpecEdit tbxMzd;
+        private Label label41;
+        private Label label42;
+        private Label label43;
+        private Label label44;
         private SpecEdit tbxAlfa0;
+        private Label label45;
         private SpecCheckBox chkTlacena;
+        private Panel panelResults;
+        private Label label46;
         private Label lblIsOk;
         private Label lblMy;
         private Label lblMz;
         private Label lblNRd0x;
         private Label lblFcFrpD;
+        private Panel panelChart;
         private Chart chart;
-        private LinkLabel linkDoc;
 
         protected override void Dispose(bool disposing)
         {
@@ -492,72 +538,6 @@ namespace TelnoVel.Controls
                 components.Dispose();
             }
             base.Dispose(disposing);
-        }
-
-        private static readonly Font NormalFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-        private static readonly Font BoldFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-        private static readonly Font SmallFont = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-        private static readonly Font HeadFont = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-
-        private static Label AddLabel(Control parent, string text, int x, int y, Font font = null)
-        {
-            Label l = new Label { AutoSize = true, Font = font ?? NormalFont, Location = new Point(x, y), Text = text };
-            parent.Controls.Add(l);
-            return l;
-        }
-
-        /// <summary>
-        /// A symbol with its subscript, as the square screen's labels ("N" and a small "sd").
-        /// </summary>
-        private static void AddSymbol(Control parent, string symbol, string index, int x, int y)
-        {
-            AddLabel(parent, symbol, x, y);
-            AddLabel(parent, index, x + (symbol == "M" ? 14 : 11), y + 5, SmallFont);
-        }
-
-        private static SpecEdit AddEdit(Control parent, string name, DataInputFilter filter, int decimals, int x, int y, int tabIndex)
-        {
-            SpecEdit e = new SpecEdit();
-            e.BorderStyle = BorderStyle.FixedSingle;
-            e.Font = NormalFont;
-            e.InputFilter = filter;
-            e.DecimalPlaces = decimals;
-            e.Precision = 10;
-            string zero = decimals > 0 ? "0," + new string('0', decimals) : "0";
-            e.Default = zero;
-            e.Text = zero;
-            e.Location = new Point(x, y);
-            e.Name = name;
-            e.Size = new Size(45, 20);
-            e.TabIndex = tabIndex;
-            e.TextAlign = HorizontalAlignment.Right;
-            parent.Controls.Add(e);
-            return e;
-        }
-
-        private static SpecCombo AddCombo(Control parent, string name, int x, int y, int tabIndex)
-        {
-            SpecCombo c = new SpecCombo();
-            c.BackColor = SystemColors.Window;
-            c.DropDownStyle = ComboBoxStyle.DropDownList;
-            c.CanInputChars = false;
-            c.FlatStyle = FlatStyle.System;
-            c.Font = NormalFont;
-            c.ForeColor = SystemColors.ControlText;
-            c.Location = new Point(x, y);
-            c.Name = name;
-            c.Size = new Size(153, 21);
-            c.TabIndex = tabIndex;
-            parent.Controls.Add(c);
-            return c;
-        }
-
-        private static Panel AddPanel(Control parent, string name, string title, int x, int y, int w, int h, int tabIndex)
-        {
-            Panel p = new Panel { BackColor = SystemColors.Control, Location = new Point(x, y), Name = name, Size = new Size(w, h), TabIndex = tabIndex };
-            AddLabel(p, title, 5, 5, HeadFont);
-            parent.Controls.Add(p);
-            return p;
         }
 
         private void InitializeComponent()
@@ -572,129 +552,945 @@ namespace TelnoVel.Controls
             System.Windows.Forms.DataVisualization.Charting.Title titleNadpis = new System.Windows.Forms.DataVisualization.Charting.Title();
             System.Windows.Forms.DataVisualization.Charting.Title titleTlak = new System.Windows.Forms.DataVisualization.Charting.Title();
             System.Windows.Forms.DataVisualization.Charting.Title titleMoment = new System.Windows.Forms.DataVisualization.Charting.Title();
+            this.panelGeo = new Panel();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label3 = new Label();
+            this.tbxD = new SpecEdit();
+            this.label4 = new Label();
+            this.label5 = new Label();
+            this.label6 = new Label();
+            this.tbxH = new SpecEdit();
+            this.label7 = new Label();
+            this.panelVyztuz = new Panel();
+            this.label8 = new Label();
+            this.label9 = new Label();
+            this.label10 = new Label();
+            this.tbxSCnt = new SpecEdit();
+            this.label11 = new Label();
+            this.tbxSR = new SpecEdit();
+            this.label12 = new Label();
+            this.label13 = new Label();
+            this.label14 = new Label();
+            this.label15 = new Label();
+            this.tbxCmin = new SpecEdit();
+            this.label16 = new Label();
+            this.panelMat = new Panel();
+            this.label17 = new Label();
+            this.label18 = new Label();
+            this.cbxBeton = new SpecCombo();
+            this.label19 = new Label();
+            this.cbxOcel = new SpecCombo();
+            this.label20 = new Label();
+            this.tbxWrap = new SpecEdit();
+            this.label21 = new Label();
+            this.label22 = new Label();
+            this.tbxN = new SpecEdit();
+            this.linkDoc = new LinkLabel();
+            this.panelZat = new Panel();
+            this.label23 = new Label();
+            this.label24 = new Label();
+            this.label25 = new Label();
+            this.label26 = new Label();
+            this.tbxNsd = new SpecEdit();
+            this.label27 = new Label();
+            this.label28 = new Label();
+            this.label29 = new Label();
+            this.label30 = new Label();
+            this.tbxMyh = new SpecEdit();
+            this.label31 = new Label();
+            this.label32 = new Label();
+            this.label33 = new Label();
+            this.tbxMzh = new SpecEdit();
+            this.label34 = new Label();
+            this.label35 = new Label();
+            this.label36 = new Label();
+            this.label37 = new Label();
+            this.tbxMyd = new SpecEdit();
+            this.label38 = new Label();
+            this.label39 = new Label();
+            this.label40 = new Label();
+            this.tbxMzd = new SpecEdit();
+            this.label41 = new Label();
+            this.label42 = new Label();
+            this.label43 = new Label();
+            this.label44 = new Label();
+            this.tbxAlfa0 = new SpecEdit();
+            this.label45 = new Label();
+            this.chkTlacena = new SpecCheckBox();
+            this.panelResults = new Panel();
+            this.label46 = new Label();
+            this.lblIsOk = new Label();
+            this.lblMy = new Label();
+            this.lblMz = new Label();
+            this.lblNRd0x = new Label();
+            this.lblFcFrpD = new Label();
+            this.panelChart = new Panel();
             this.chart = new Chart();
+            this.panelGeo.SuspendLayout();
+            this.panelVyztuz.SuspendLayout();
+            this.panelMat.SuspendLayout();
+            this.panelZat.SuspendLayout();
+            this.panelResults.SuspendLayout();
+            this.panelChart.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chart)).BeginInit();
             this.SuspendLayout();
-
             // 
             // panelGeo
             // 
-            this.panelGeo = AddPanel(this, "panelGeo", "Geometrie:", 5, 0, 290, 90, 1);
-            AddLabel(panelGeo, "Průměr", 10, 35);
-            AddLabel(panelGeo, "d", 55, 35);
-            this.tbxD = AddEdit(panelGeo, "tbxD", DataInputFilter.UnsignedFloat, 0, 69, 33, 0);
-            AddLabel(panelGeo, "mm", 120, 35);
-            AddLabel(panelGeo, "Výška", 10, 65);
-            AddLabel(panelGeo, "H", 55, 65);
-            this.tbxH = AddEdit(panelGeo, "tbxH", DataInputFilter.UnsignedFloat, 2, 69, 63, 1);
-            AddLabel(panelGeo, "m", 120, 65);
+            this.panelGeo.BackColor = SystemColors.Control;
+            this.panelGeo.Controls.Add(this.label1);
+            this.panelGeo.Controls.Add(this.label2);
+            this.panelGeo.Controls.Add(this.label3);
+            this.panelGeo.Controls.Add(this.tbxD);
+            this.panelGeo.Controls.Add(this.label4);
+            this.panelGeo.Controls.Add(this.label5);
+            this.panelGeo.Controls.Add(this.label6);
+            this.panelGeo.Controls.Add(this.tbxH);
+            this.panelGeo.Controls.Add(this.label7);
+            this.panelGeo.Location = new Point(5, 0);
+            this.panelGeo.Name = "panelGeo";
+            this.panelGeo.Size = new Size(290, 90);
+            this.panelGeo.TabIndex = 1;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label1.Location = new Point(5, 5);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(84, 16);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Geometrie:";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label2.Location = new Point(10, 35);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(40, 13);
+            this.label2.TabIndex = 1;
+            this.label2.Text = "Průměr";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label3.Location = new Point(55, 35);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(13, 13);
+            this.label3.TabIndex = 2;
+            this.label3.Text = "d";
+            // 
+            // tbxD
+            // 
+            this.tbxD.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxD.Default = "0";
+            this.tbxD.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxD.InputFilter = DataInputFilter.UnsignedFloat;
+            this.tbxD.Location = new Point(69, 33);
+            this.tbxD.Name = "tbxD";
+            this.tbxD.Precision = 10;
+            this.tbxD.Size = new Size(45, 20);
+            this.tbxD.TabIndex = 0;
+            this.tbxD.Text = "0";
+            this.tbxD.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label4.Location = new Point(120, 35);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(23, 13);
+            this.label4.TabIndex = 3;
+            this.label4.Text = "mm";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label5.Location = new Point(10, 65);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(36, 13);
+            this.label5.TabIndex = 4;
+            this.label5.Text = "Výška";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label6.Location = new Point(55, 65);
+            this.label6.Name = "label6";
+            this.label6.Size = new Size(15, 13);
+            this.label6.TabIndex = 5;
+            this.label6.Text = "H";
+            // 
+            // tbxH
+            // 
+            this.tbxH.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxH.DecimalPlaces = 2;
+            this.tbxH.Default = "0,00";
+            this.tbxH.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxH.InputFilter = DataInputFilter.UnsignedFloat;
+            this.tbxH.Location = new Point(69, 63);
+            this.tbxH.Name = "tbxH";
+            this.tbxH.Precision = 10;
+            this.tbxH.Size = new Size(45, 20);
+            this.tbxH.TabIndex = 1;
+            this.tbxH.Text = "0,00";
+            this.tbxH.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label7.Location = new Point(120, 65);
+            this.label7.Name = "label7";
+            this.label7.Size = new Size(15, 13);
+            this.label7.TabIndex = 6;
+            this.label7.Text = "m";
             // 
             // panelVyztuz
             // 
-            this.panelVyztuz = AddPanel(this, "panelVyztuz", "Výztuže:", 5, 95, 290, 95, 2);
-            AddLabel(panelVyztuz, "Podélná", 10, 35, BoldFont);
-            AddLabel(panelVyztuz, "počet", 80, 35);
-            this.tbxSCnt = AddEdit(panelVyztuz, "tbxSCnt", DataInputFilter.UnsignedInteger, 0, 118, 33, 0);
-            AddLabel(panelVyztuz, "∅", 168, 25, new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238))));
-            this.tbxSR = AddEdit(panelVyztuz, "tbxSR", DataInputFilter.UnsignedFloat, 0, 200, 33, 1);
-            AddLabel(panelVyztuz, "mm", 250, 35);
-            AddLabel(panelVyztuz, "Krytí", 10, 65);
-            AddSymbol(panelVyztuz, "c", "min", 40, 65);
-            this.tbxCmin = AddEdit(panelVyztuz, "tbxCmin", DataInputFilter.UnsignedFloat, 0, 75, 63, 2);
-            AddLabel(panelVyztuz, "mm", 125, 65);
+            this.panelVyztuz.BackColor = SystemColors.Control;
+            this.panelVyztuz.Controls.Add(this.label8);
+            this.panelVyztuz.Controls.Add(this.label9);
+            this.panelVyztuz.Controls.Add(this.label10);
+            this.panelVyztuz.Controls.Add(this.tbxSCnt);
+            this.panelVyztuz.Controls.Add(this.label11);
+            this.panelVyztuz.Controls.Add(this.tbxSR);
+            this.panelVyztuz.Controls.Add(this.label12);
+            this.panelVyztuz.Controls.Add(this.label13);
+            this.panelVyztuz.Controls.Add(this.label14);
+            this.panelVyztuz.Controls.Add(this.label15);
+            this.panelVyztuz.Controls.Add(this.tbxCmin);
+            this.panelVyztuz.Controls.Add(this.label16);
+            this.panelVyztuz.Location = new Point(5, 95);
+            this.panelVyztuz.Name = "panelVyztuz";
+            this.panelVyztuz.Size = new Size(290, 95);
+            this.panelVyztuz.TabIndex = 2;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label8.Location = new Point(5, 5);
+            this.label8.Name = "label8";
+            this.label8.Size = new Size(65, 16);
+            this.label8.TabIndex = 0;
+            this.label8.Text = "Výztuže:";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label9.Location = new Point(10, 35);
+            this.label9.Name = "label9";
+            this.label9.Size = new Size(51, 13);
+            this.label9.TabIndex = 1;
+            this.label9.Text = "Podélná";
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label10.Location = new Point(80, 35);
+            this.label10.Name = "label10";
+            this.label10.Size = new Size(34, 13);
+            this.label10.TabIndex = 2;
+            this.label10.Text = "počet";
+            // 
+            // tbxSCnt
+            // 
+            this.tbxSCnt.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxSCnt.Default = "0";
+            this.tbxSCnt.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxSCnt.InputFilter = DataInputFilter.UnsignedInteger;
+            this.tbxSCnt.Location = new Point(118, 33);
+            this.tbxSCnt.Name = "tbxSCnt";
+            this.tbxSCnt.Precision = 10;
+            this.tbxSCnt.Size = new Size(45, 20);
+            this.tbxSCnt.TabIndex = 0;
+            this.tbxSCnt.Text = "0";
+            this.tbxSCnt.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label11.Location = new Point(168, 25);
+            this.label11.Name = "label11";
+            this.label11.Size = new Size(28, 31);
+            this.label11.TabIndex = 3;
+            this.label11.Text = "∅";
+            // 
+            // tbxSR
+            // 
+            this.tbxSR.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxSR.Default = "0";
+            this.tbxSR.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxSR.InputFilter = DataInputFilter.UnsignedFloat;
+            this.tbxSR.Location = new Point(200, 33);
+            this.tbxSR.Name = "tbxSR";
+            this.tbxSR.Precision = 10;
+            this.tbxSR.Size = new Size(45, 20);
+            this.tbxSR.TabIndex = 1;
+            this.tbxSR.Text = "0";
+            this.tbxSR.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label12.Location = new Point(250, 35);
+            this.label12.Name = "label12";
+            this.label12.Size = new Size(23, 13);
+            this.label12.TabIndex = 4;
+            this.label12.Text = "mm";
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label13.Location = new Point(10, 65);
+            this.label13.Name = "label13";
+            this.label13.Size = new Size(29, 13);
+            this.label13.TabIndex = 5;
+            this.label13.Text = "Krytí";
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label14.Location = new Point(40, 65);
+            this.label14.Name = "label14";
+            this.label14.Size = new Size(13, 13);
+            this.label14.TabIndex = 6;
+            this.label14.Text = "c";
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label15.Location = new Point(51, 70);
+            this.label15.Name = "label15";
+            this.label15.Size = new Size(23, 13);
+            this.label15.TabIndex = 7;
+            this.label15.Text = "min";
+            // 
+            // tbxCmin
+            // 
+            this.tbxCmin.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxCmin.Default = "0";
+            this.tbxCmin.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxCmin.InputFilter = DataInputFilter.UnsignedFloat;
+            this.tbxCmin.Location = new Point(75, 63);
+            this.tbxCmin.Name = "tbxCmin";
+            this.tbxCmin.Precision = 10;
+            this.tbxCmin.Size = new Size(45, 20);
+            this.tbxCmin.TabIndex = 2;
+            this.tbxCmin.Text = "0";
+            this.tbxCmin.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label16.Location = new Point(125, 65);
+            this.label16.Name = "label16";
+            this.label16.Size = new Size(23, 13);
+            this.label16.TabIndex = 8;
+            this.label16.Text = "mm";
             // 
             // panelMat
             // 
-            this.panelMat = AddPanel(this, "panelMat", "Materiály:", 5, 195, 290, 155, 3);
-            AddLabel(panelMat, "Beton:", 10, 35);
-            this.cbxBeton = AddCombo(panelMat, "cbxBeton", 70, 30, 0);
-            AddLabel(panelMat, "Ocel:", 10, 65);
-            this.cbxOcel = AddCombo(panelMat, "cbxOcel", 70, 60, 1);
-            AddLabel(panelMat, "Tkanina:", 10, 95);
-            this.tbxWrap = new SpecEdit();
+            this.panelMat.BackColor = SystemColors.Control;
+            this.panelMat.Controls.Add(this.label17);
+            this.panelMat.Controls.Add(this.label18);
+            this.panelMat.Controls.Add(this.cbxBeton);
+            this.panelMat.Controls.Add(this.label19);
+            this.panelMat.Controls.Add(this.cbxOcel);
+            this.panelMat.Controls.Add(this.label20);
+            this.panelMat.Controls.Add(this.tbxWrap);
+            this.panelMat.Controls.Add(this.label21);
+            this.panelMat.Controls.Add(this.label22);
+            this.panelMat.Controls.Add(this.tbxN);
+            this.panelMat.Controls.Add(this.linkDoc);
+            this.panelMat.Location = new Point(5, 195);
+            this.panelMat.Name = "panelMat";
+            this.panelMat.Size = new Size(290, 155);
+            this.panelMat.TabIndex = 3;
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label17.Location = new Point(5, 5);
+            this.label17.Name = "label17";
+            this.label17.Size = new Size(76, 16);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "Materiály:";
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label18.Location = new Point(10, 35);
+            this.label18.Name = "label18";
+            this.label18.Size = new Size(38, 13);
+            this.label18.TabIndex = 1;
+            this.label18.Text = "Beton:";
+            // 
+            // cbxBeton
+            // 
+            this.cbxBeton.BackColor = SystemColors.Window;
+            this.cbxBeton.CanInputChars = false;
+            this.cbxBeton.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbxBeton.FlatStyle = FlatStyle.System;
+            this.cbxBeton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.cbxBeton.ForeColor = SystemColors.ControlText;
+            this.cbxBeton.Location = new Point(70, 30);
+            this.cbxBeton.Name = "cbxBeton";
+            this.cbxBeton.Size = new Size(153, 21);
+            this.cbxBeton.TabIndex = 0;
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label19.Location = new Point(10, 65);
+            this.label19.Name = "label19";
+            this.label19.Size = new Size(32, 13);
+            this.label19.TabIndex = 2;
+            this.label19.Text = "Ocel:";
+            // 
+            // cbxOcel
+            // 
+            this.cbxOcel.BackColor = SystemColors.Window;
+            this.cbxOcel.CanInputChars = false;
+            this.cbxOcel.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbxOcel.FlatStyle = FlatStyle.System;
+            this.cbxOcel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.cbxOcel.ForeColor = SystemColors.ControlText;
+            this.cbxOcel.Location = new Point(70, 60);
+            this.cbxOcel.Name = "cbxOcel";
+            this.cbxOcel.Size = new Size(153, 21);
+            this.cbxOcel.TabIndex = 1;
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label20.Location = new Point(10, 95);
+            this.label20.Name = "label20";
+            this.label20.Size = new Size(49, 13);
+            this.label20.TabIndex = 3;
+            this.label20.Text = "Tkanina:";
+            // 
+            // tbxWrap
+            // 
             this.tbxWrap.BackColor = SystemColors.Info;
             this.tbxWrap.BorderStyle = BorderStyle.FixedSingle;
-            this.tbxWrap.Font = NormalFont;
+            this.tbxWrap.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
             this.tbxWrap.Location = new Point(70, 90);
             this.tbxWrap.Name = "tbxWrap";
             this.tbxWrap.ReadOnly = true;
             this.tbxWrap.Size = new Size(130, 20);
             this.tbxWrap.TabIndex = 2;
             this.tbxWrap.Text = "CarboWrap typ G";
-            this.panelMat.Controls.Add(this.tbxWrap);
-            AddLabel(panelMat, "Počet vrstev tkaniny", 10, 125);
-            AddLabel(panelMat, "n", 164, 125);
-            this.tbxN = AddEdit(panelMat, "tbxN", DataInputFilter.UnsignedInteger, 0, 178, 123, 3);
-            this.linkDoc = new LinkLabel();
+            // 
+            // label21
+            // 
+            this.label21.AutoSize = true;
+            this.label21.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label21.Location = new Point(10, 125);
+            this.label21.Name = "label21";
+            this.label21.Size = new Size(105, 13);
+            this.label21.TabIndex = 4;
+            this.label21.Text = "Počet vrstev tkaniny";
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label22.Location = new Point(164, 125);
+            this.label22.Name = "label22";
+            this.label22.Size = new Size(13, 13);
+            this.label22.TabIndex = 5;
+            this.label22.Text = "n";
+            // 
+            // tbxN
+            // 
+            this.tbxN.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxN.Default = "0";
+            this.tbxN.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxN.InputFilter = DataInputFilter.UnsignedInteger;
+            this.tbxN.Location = new Point(178, 123);
+            this.tbxN.Name = "tbxN";
+            this.tbxN.Precision = 10;
+            this.tbxN.Size = new Size(45, 20);
+            this.tbxN.TabIndex = 3;
+            this.tbxN.Text = "0";
+            this.tbxN.TextAlign = HorizontalAlignment.Right;
+            // 
+            // linkDoc
+            // 
             this.linkDoc.AutoSize = true;
             this.linkDoc.Location = new Point(205, 93);
             this.linkDoc.Name = "linkDoc";
+            this.linkDoc.Size = new Size(74, 13);
             this.linkDoc.TabIndex = 4;
             this.linkDoc.TabStop = true;
             this.linkDoc.Text = "Dokumentace";
             this.linkDoc.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkDoc_LinkClicked);
-            this.panelMat.Controls.Add(this.linkDoc);
             // 
             // panelZat
             // 
-            this.panelZat = AddPanel(this, "panelZat", "Zatížení:", 5, 355, 290, 175, 4);
-            AddLabel(panelZat, "Normálová síla", 10, 35);
-            AddSymbol(panelZat, "N", "sd", 100, 35);
-            this.tbxNsd = AddEdit(panelZat, "tbxNsd", DataInputFilter.Float, 1, 137, 33, 0);
-            AddLabel(panelZat, "kN", 188, 35);
-            AddLabel(panelZat, "I. řád", 10, 65);
-            AddSymbol(panelZat, "M", "yh", 55, 65);
-            this.tbxMyh = AddEdit(panelZat, "tbxMyh", DataInputFilter.Float, 1, 85, 63, 1);
-            AddLabel(panelZat, "kNm", 132, 65);
-            AddSymbol(panelZat, "M", "zh", 168, 65);
-            this.tbxMzh = AddEdit(panelZat, "tbxMzh", DataInputFilter.Float, 1, 198, 63, 2);
-            AddLabel(panelZat, "kNm", 245, 65);
-            AddLabel(panelZat, "II. řád", 10, 95);
-            AddSymbol(panelZat, "M", "yd", 55, 95);
-            this.tbxMyd = AddEdit(panelZat, "tbxMyd", DataInputFilter.Float, 1, 85, 93, 3);
-            AddLabel(panelZat, "kNm", 132, 95);
-            AddSymbol(panelZat, "M", "zd", 168, 95);
-            this.tbxMzd = AddEdit(panelZat, "tbxMzd", DataInputFilter.Float, 1, 198, 93, 4);
-            AddLabel(panelZat, "kNm", 245, 95);
-            AddLabel(panelZat, "Pootočení výztuže", 10, 125);
-            AddSymbol(panelZat, "α", "0", 110, 125);
-            this.tbxAlfa0 = AddEdit(panelZat, "tbxAlfa0", DataInputFilter.Float, 1, 137, 123, 5);
-            AddLabel(panelZat, "°", 188, 125);
-            this.chkTlacena = new SpecCheckBox();
-            this.chkTlacena.Font = NormalFont;
+            this.panelZat.BackColor = SystemColors.Control;
+            this.panelZat.Controls.Add(this.label23);
+            this.panelZat.Controls.Add(this.label24);
+            this.panelZat.Controls.Add(this.label25);
+            this.panelZat.Controls.Add(this.label26);
+            this.panelZat.Controls.Add(this.tbxNsd);
+            this.panelZat.Controls.Add(this.label27);
+            this.panelZat.Controls.Add(this.label28);
+            this.panelZat.Controls.Add(this.label29);
+            this.panelZat.Controls.Add(this.label30);
+            this.panelZat.Controls.Add(this.tbxMyh);
+            this.panelZat.Controls.Add(this.label31);
+            this.panelZat.Controls.Add(this.label32);
+            this.panelZat.Controls.Add(this.label33);
+            this.panelZat.Controls.Add(this.tbxMzh);
+            this.panelZat.Controls.Add(this.label34);
+            this.panelZat.Controls.Add(this.label35);
+            this.panelZat.Controls.Add(this.label36);
+            this.panelZat.Controls.Add(this.label37);
+            this.panelZat.Controls.Add(this.tbxMyd);
+            this.panelZat.Controls.Add(this.label38);
+            this.panelZat.Controls.Add(this.label39);
+            this.panelZat.Controls.Add(this.label40);
+            this.panelZat.Controls.Add(this.tbxMzd);
+            this.panelZat.Controls.Add(this.label41);
+            this.panelZat.Controls.Add(this.label42);
+            this.panelZat.Controls.Add(this.label43);
+            this.panelZat.Controls.Add(this.label44);
+            this.panelZat.Controls.Add(this.tbxAlfa0);
+            this.panelZat.Controls.Add(this.label45);
+            this.panelZat.Controls.Add(this.chkTlacena);
+            this.panelZat.Location = new Point(5, 355);
+            this.panelZat.Name = "panelZat";
+            this.panelZat.Size = new Size(290, 175);
+            this.panelZat.TabIndex = 4;
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label23.Location = new Point(5, 5);
+            this.label23.Name = "label23";
+            this.label23.Size = new Size(66, 16);
+            this.label23.TabIndex = 0;
+            this.label23.Text = "Zatížení:";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label24.Location = new Point(10, 35);
+            this.label24.Name = "label24";
+            this.label24.Size = new Size(78, 13);
+            this.label24.TabIndex = 1;
+            this.label24.Text = "Normálová síla";
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label25.Location = new Point(100, 35);
+            this.label25.Name = "label25";
+            this.label25.Size = new Size(15, 13);
+            this.label25.TabIndex = 2;
+            this.label25.Text = "N";
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label26.Location = new Point(111, 40);
+            this.label26.Name = "label26";
+            this.label26.Size = new Size(18, 13);
+            this.label26.TabIndex = 3;
+            this.label26.Text = "sd";
+            // 
+            // tbxNsd
+            // 
+            this.tbxNsd.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxNsd.DecimalPlaces = 1;
+            this.tbxNsd.Default = "0,0";
+            this.tbxNsd.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxNsd.InputFilter = DataInputFilter.Float;
+            this.tbxNsd.Location = new Point(137, 33);
+            this.tbxNsd.Name = "tbxNsd";
+            this.tbxNsd.Precision = 10;
+            this.tbxNsd.Size = new Size(45, 20);
+            this.tbxNsd.TabIndex = 0;
+            this.tbxNsd.Text = "0,0";
+            this.tbxNsd.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label27.Location = new Point(188, 35);
+            this.label27.Name = "label27";
+            this.label27.Size = new Size(21, 13);
+            this.label27.TabIndex = 4;
+            this.label27.Text = "kN";
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label28.Location = new Point(10, 65);
+            this.label28.Name = "label28";
+            this.label28.Size = new Size(31, 13);
+            this.label28.TabIndex = 5;
+            this.label28.Text = "I. řád";
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label29.Location = new Point(55, 65);
+            this.label29.Name = "label29";
+            this.label29.Size = new Size(16, 13);
+            this.label29.TabIndex = 6;
+            this.label29.Text = "M";
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label30.Location = new Point(69, 70);
+            this.label30.Name = "label30";
+            this.label30.Size = new Size(17, 13);
+            this.label30.TabIndex = 7;
+            this.label30.Text = "yh";
+            // 
+            // tbxMyh
+            // 
+            this.tbxMyh.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxMyh.DecimalPlaces = 1;
+            this.tbxMyh.Default = "0,0";
+            this.tbxMyh.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxMyh.InputFilter = DataInputFilter.Float;
+            this.tbxMyh.Location = new Point(85, 63);
+            this.tbxMyh.Name = "tbxMyh";
+            this.tbxMyh.Precision = 10;
+            this.tbxMyh.Size = new Size(45, 20);
+            this.tbxMyh.TabIndex = 1;
+            this.tbxMyh.Text = "0,0";
+            this.tbxMyh.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label31.Location = new Point(132, 65);
+            this.label31.Name = "label31";
+            this.label31.Size = new Size(29, 13);
+            this.label31.TabIndex = 8;
+            this.label31.Text = "kNm";
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label32.Location = new Point(168, 65);
+            this.label32.Name = "label32";
+            this.label32.Size = new Size(16, 13);
+            this.label32.TabIndex = 9;
+            this.label32.Text = "M";
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label33.Location = new Point(182, 70);
+            this.label33.Name = "label33";
+            this.label33.Size = new Size(17, 13);
+            this.label33.TabIndex = 10;
+            this.label33.Text = "zh";
+            // 
+            // tbxMzh
+            // 
+            this.tbxMzh.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxMzh.DecimalPlaces = 1;
+            this.tbxMzh.Default = "0,0";
+            this.tbxMzh.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxMzh.InputFilter = DataInputFilter.Float;
+            this.tbxMzh.Location = new Point(198, 63);
+            this.tbxMzh.Name = "tbxMzh";
+            this.tbxMzh.Precision = 10;
+            this.tbxMzh.Size = new Size(45, 20);
+            this.tbxMzh.TabIndex = 2;
+            this.tbxMzh.Text = "0,0";
+            this.tbxMzh.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label34.Location = new Point(245, 65);
+            this.label34.Name = "label34";
+            this.label34.Size = new Size(29, 13);
+            this.label34.TabIndex = 11;
+            this.label34.Text = "kNm";
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label35.Location = new Point(10, 95);
+            this.label35.Name = "label35";
+            this.label35.Size = new Size(34, 13);
+            this.label35.TabIndex = 12;
+            this.label35.Text = "II. řád";
+            // 
+            // label36
+            // 
+            this.label36.AutoSize = true;
+            this.label36.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label36.Location = new Point(55, 95);
+            this.label36.Name = "label36";
+            this.label36.Size = new Size(16, 13);
+            this.label36.TabIndex = 13;
+            this.label36.Text = "M";
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label37.Location = new Point(69, 100);
+            this.label37.Name = "label37";
+            this.label37.Size = new Size(17, 13);
+            this.label37.TabIndex = 14;
+            this.label37.Text = "yd";
+            // 
+            // tbxMyd
+            // 
+            this.tbxMyd.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxMyd.DecimalPlaces = 1;
+            this.tbxMyd.Default = "0,0";
+            this.tbxMyd.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxMyd.InputFilter = DataInputFilter.Float;
+            this.tbxMyd.Location = new Point(85, 93);
+            this.tbxMyd.Name = "tbxMyd";
+            this.tbxMyd.Precision = 10;
+            this.tbxMyd.Size = new Size(45, 20);
+            this.tbxMyd.TabIndex = 3;
+            this.tbxMyd.Text = "0,0";
+            this.tbxMyd.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label38.Location = new Point(132, 95);
+            this.label38.Name = "label38";
+            this.label38.Size = new Size(29, 13);
+            this.label38.TabIndex = 15;
+            this.label38.Text = "kNm";
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label39.Location = new Point(168, 95);
+            this.label39.Name = "label39";
+            this.label39.Size = new Size(16, 13);
+            this.label39.TabIndex = 16;
+            this.label39.Text = "M";
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label40.Location = new Point(182, 100);
+            this.label40.Name = "label40";
+            this.label40.Size = new Size(17, 13);
+            this.label40.TabIndex = 17;
+            this.label40.Text = "zd";
+            // 
+            // tbxMzd
+            // 
+            this.tbxMzd.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxMzd.DecimalPlaces = 1;
+            this.tbxMzd.Default = "0,0";
+            this.tbxMzd.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxMzd.InputFilter = DataInputFilter.Float;
+            this.tbxMzd.Location = new Point(198, 93);
+            this.tbxMzd.Name = "tbxMzd";
+            this.tbxMzd.Precision = 10;
+            this.tbxMzd.Size = new Size(45, 20);
+            this.tbxMzd.TabIndex = 4;
+            this.tbxMzd.Text = "0,0";
+            this.tbxMzd.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label41.Location = new Point(245, 95);
+            this.label41.Name = "label41";
+            this.label41.Size = new Size(29, 13);
+            this.label41.TabIndex = 18;
+            this.label41.Text = "kNm";
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label42.Location = new Point(10, 125);
+            this.label42.Name = "label42";
+            this.label42.Size = new Size(93, 13);
+            this.label42.TabIndex = 19;
+            this.label42.Text = "Pootočení výztuže";
+            // 
+            // label43
+            // 
+            this.label43.AutoSize = true;
+            this.label43.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label43.Location = new Point(110, 125);
+            this.label43.Name = "label43";
+            this.label43.Size = new Size(13, 13);
+            this.label43.TabIndex = 20;
+            this.label43.Text = "α";
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.Font = new Font("Microsoft Sans Serif", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label44.Location = new Point(121, 130);
+            this.label44.Name = "label44";
+            this.label44.Size = new Size(13, 13);
+            this.label44.TabIndex = 21;
+            this.label44.Text = "0";
+            // 
+            // tbxAlfa0
+            // 
+            this.tbxAlfa0.BorderStyle = BorderStyle.FixedSingle;
+            this.tbxAlfa0.DecimalPlaces = 1;
+            this.tbxAlfa0.Default = "0,0";
+            this.tbxAlfa0.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.tbxAlfa0.InputFilter = DataInputFilter.Float;
+            this.tbxAlfa0.Location = new Point(137, 123);
+            this.tbxAlfa0.Name = "tbxAlfa0";
+            this.tbxAlfa0.Precision = 10;
+            this.tbxAlfa0.Size = new Size(45, 20);
+            this.tbxAlfa0.TabIndex = 5;
+            this.tbxAlfa0.Text = "0,0";
+            this.tbxAlfa0.TextAlign = HorizontalAlignment.Right;
+            // 
+            // label45
+            // 
+            this.label45.AutoSize = true;
+            this.label45.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.label45.Location = new Point(188, 125);
+            this.label45.Name = "label45";
+            this.label45.Size = new Size(11, 13);
+            this.label45.TabIndex = 22;
+            this.label45.Text = "°";
+            // 
+            // chkTlacena
+            // 
+            this.chkTlacena.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
             this.chkTlacena.Location = new Point(10, 148);
             this.chkTlacena.Name = "chkTlacena";
             this.chkTlacena.Size = new Size(260, 22);
             this.chkTlacena.TabIndex = 6;
             this.chkTlacena.Text = "Průřez je celý tlačený";
-            this.panelZat.Controls.Add(this.chkTlacena);
             // 
             // panelResults
             // 
-            this.panelResults = AddPanel(this, "panelResults", "Výsledky:", 300, 450, 690, 80, 6);
             this.panelResults.BackColor = Color.White;
+            this.panelResults.Controls.Add(this.label46);
+            this.panelResults.Controls.Add(this.lblIsOk);
+            this.panelResults.Controls.Add(this.lblMy);
+            this.panelResults.Controls.Add(this.lblMz);
+            this.panelResults.Controls.Add(this.lblNRd0x);
+            this.panelResults.Controls.Add(this.lblFcFrpD);
+            this.panelResults.Location = new Point(300, 450);
+            this.panelResults.Name = "panelResults";
+            this.panelResults.Size = new Size(690, 80);
+            this.panelResults.TabIndex = 6;
             this.panelResults.Visible = false;
-            this.lblIsOk = AddLabel(panelResults, "", 100, 5, HeadFont);
+            // 
+            // label46
+            // 
+            this.label46.AutoSize = true;
+            this.label46.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.label46.Location = new Point(5, 5);
+            this.label46.Name = "label46";
+            this.label46.Size = new Size(73, 16);
+            this.label46.TabIndex = 0;
+            this.label46.Text = "Výsledky:";
+            // 
+            // lblIsOk
+            // 
+            this.lblIsOk.AutoSize = true;
+            this.lblIsOk.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblIsOk.Location = new Point(100, 5);
             this.lblIsOk.Name = "lblIsOk";
-            this.lblMy = AddLabel(panelResults, "", 10, 35);
+            this.lblIsOk.Size = new Size(0, 16);
+            this.lblIsOk.TabIndex = 1;
+            // 
+            // lblMy
+            // 
+            this.lblMy.AutoSize = true;
+            this.lblMy.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.lblMy.Location = new Point(10, 35);
             this.lblMy.Name = "lblMy";
-            this.lblMz = AddLabel(panelResults, "", 10, 55);
+            this.lblMy.Size = new Size(0, 13);
+            this.lblMy.TabIndex = 2;
+            // 
+            // lblMz
+            // 
+            this.lblMz.AutoSize = true;
+            this.lblMz.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.lblMz.Location = new Point(10, 55);
             this.lblMz.Name = "lblMz";
-            this.lblNRd0x = AddLabel(panelResults, "", 200, 35);
+            this.lblMz.Size = new Size(0, 13);
+            this.lblMz.TabIndex = 3;
+            // 
+            // lblNRd0x
+            // 
+            this.lblNRd0x.AutoSize = true;
+            this.lblNRd0x.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.lblNRd0x.Location = new Point(200, 35);
             this.lblNRd0x.Name = "lblNRd0x";
-            this.lblFcFrpD = AddLabel(panelResults, "", 200, 55);
+            this.lblNRd0x.Size = new Size(0, 13);
+            this.lblNRd0x.TabIndex = 4;
+            // 
+            // lblFcFrpD
+            // 
+            this.lblFcFrpD.AutoSize = true;
+            this.lblFcFrpD.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            this.lblFcFrpD.Location = new Point(200, 55);
             this.lblFcFrpD.Name = "lblFcFrpD";
+            this.lblFcFrpD.Size = new Size(0, 13);
+            this.lblFcFrpD.TabIndex = 5;
             // 
             // panelChart
             // 
-            this.panelChart = new Panel();
             this.panelChart.BackColor = Color.White;
             this.panelChart.Controls.Add(this.chart);
             this.panelChart.Location = new Point(300, 0);
             this.panelChart.Name = "panelChart";
             this.panelChart.Size = new Size(690, 445);
             this.panelChart.TabIndex = 5;
-            this.Controls.Add(this.panelChart);
             // 
             // chart
             // 
@@ -858,9 +1654,26 @@ namespace TelnoVel.Controls
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.Transparent;
+            this.Controls.Add(this.panelGeo);
+            this.Controls.Add(this.panelVyztuz);
+            this.Controls.Add(this.panelMat);
+            this.Controls.Add(this.panelZat);
+            this.Controls.Add(this.panelResults);
+            this.Controls.Add(this.panelChart);
             this.MinimumSize = new Size(885, 540);
             this.Name = "CirclePillarControl";
             this.Size = new Size(1000, 540);
+            this.panelGeo.ResumeLayout(false);
+            this.panelGeo.PerformLayout();
+            this.panelVyztuz.ResumeLayout(false);
+            this.panelVyztuz.PerformLayout();
+            this.panelMat.ResumeLayout(false);
+            this.panelMat.PerformLayout();
+            this.panelZat.ResumeLayout(false);
+            this.panelZat.PerformLayout();
+            this.panelResults.ResumeLayout(false);
+            this.panelResults.PerformLayout();
+            this.panelChart.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.chart)).EndInit();
             this.ResumeLayout(false);
         }
