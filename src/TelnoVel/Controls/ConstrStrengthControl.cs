@@ -557,6 +557,109 @@ namespace TelnoVel.Controls
         private TextBox txtVrdf;
         private TextBox txtVrd;
         private Label lblMaterialRes;
+        private Label lblPrurezTitle;
+        private Label lblPrurez;
+        private Label lblB;
+        private Label lblBUnit;
+        private Label lblH;
+        private Label lblHUnit;
+        private Label lblD0;
+        private Label lblD0Unit;
+        private Label lblB0;
+        private Label lblB0Unit;
+        private Label lblMaterialTitle;
+        private Label lblBeton;
+        private Label lblFck;
+        private Label lblFckUnit;
+        private Label lblFctm;
+        private Label lblFctmUnit;
+        private Label lblEb;
+        private Label lblEbUnit;
+        private Label lblOcel;
+        private Label lblFyk;
+        private Label lblFykUnit;
+        private Label lblVyztuzTitle;
+        private Label lblAs1Cnt;
+        private Label lblAs1R;
+        private Label lblD1;
+        private Label lblD1Unit;
+        private Label lblAs2Cnt;
+        private Label lblAs2R;
+        private Label lblD2;
+        private Label lblD2Unit;
+        private Label lblAs1RUnit;
+        private Label lblAs2RUnit;
+        private Label lblZesTitle;
+        private Label lblFrpTyp;
+        private Label lblEf;
+        private Label lblEfUnit;
+        private Label lblEflim;
+        private Label lblEflimUnit;
+        private Label lblFrpSize;
+        private Label lblBf;
+        private Label lblTf;
+        private Label lblTfUnit;
+        private Label lblCount;
+        private Label lblM0;
+        private Label lblM0Unit;
+        private Label lblPsi;
+        private Label lblPsiUnit;
+        private Label lblSmykTitle;
+        private Label lblVsd;
+        private Label lblVsdUnit;
+        private Label lblKsi;
+        private Label lblKsiUnit;
+        private Label lblAlfa;
+        private Label lblAlfaUnit;
+        private Label lblTrmR;
+        private Label lblTrmRUnit;
+        private Label lblSs;
+        private Label lblSsUnit;
+        private Label lblTkaTitle;
+        private Label lblMaterial;
+        private Label lblEfw;
+        private Label lblEfwUnit;
+        private Label lblMatSize;
+        private Label lblMatBf;
+        private Label lblMatTf;
+        private Label lblMatTfUnit;
+        private Label lblSf;
+        private Label lblSfUnit;
+        private Label lblMatAlfa;
+        private Label lblMatAlfaUnit;
+        private Label lblA0;
+        private Label lblA0Unit;
+        private Label lblEpsfwdUnit;
+        private Label lblOhybTitle;
+        private Label lblMRd0;
+        private Label lblMRd0Unit;
+        private Label lblMRd;
+        private Label lblMRdUnit;
+        private Label lblMu;
+        private Label lblMuUnit;
+        private Label lblLbmax;
+        private Label lblLbmaxUnit;
+        private Label lblPretvoreniTitle;
+        private Label lblEpsC;
+        private Label lblEpsCUnit;
+        private Label lblEpsS1;
+        private Label lblEpsS1Unit;
+        private Label lblEpsS2;
+        private Label lblEpsS2Unit;
+        private Label lblEpsF;
+        private Label lblEpsFUnit;
+        private Label lblSmykResTitle;
+        private Label lblVrdmax;
+        private Label lblVrdmaxUnit;
+        private Label lblVrdc;
+        private Label lblVrdcUnit;
+        private Label lblVrds;
+        private Label lblVrdsUnit;
+        private Label lblTkaResTitle;
+        private Label lblVrdf;
+        private Label lblVrdfUnit;
+        private Label lblVrd;
+        private Label lblVrdUnit;
 
         protected override void Dispose(bool disposing)
         {
@@ -565,48 +668,6 @@ namespace TelnoVel.Controls
                 components.Dispose();
             }
             base.Dispose(disposing);
-        }
-
-        /// <summary>
-        /// Popisek na pozici x, y panelu; tucny je nadpis sekce.
-        /// </summary>
-        private static Label AddLabel(Control parent, int x, int y, string text, bool bold = false)
-        {
-            Label label = new Label();
-            label.AutoSize = true;
-            if (bold) label.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-            label.Location = new Point(x, y);
-            label.Text = text;
-            parent.Controls.Add(label);
-            return label;
-        }
-
-        /// <summary>
-        /// Radek vstupu: popis vlevo a jednotka za polem (pole zacina na x = 150).
-        /// </summary>
-        private static void AddRow(Control parent, int y, string text, string unit)
-        {
-            AddLabel(parent, 10, y + 3, text);
-            AddLabel(parent, 203, y + 3, unit);
-        }
-
-        /// <summary>
-        /// Radek vysledku: popis, pole jen pro cteni a jednotka.
-        /// </summary>
-        private static TextBox AddResult(Control parent, int y, string name, string text, string unit)
-        {
-            AddLabel(parent, 10, y + 3, text);
-            TextBox box = new TextBox();
-            box.BorderStyle = BorderStyle.FixedSingle;
-            box.Location = new Point(150, y);
-            box.Name = name;
-            box.ReadOnly = true;
-            box.Size = new Size(60, 20);
-            box.TabStop = false;
-            box.TextAlign = HorizontalAlignment.Right;
-            parent.Controls.Add(box);
-            AddLabel(parent, 213, y + 3, unit);
-            return box;
         }
 
         private void InitializeComponent()
@@ -658,6 +719,126 @@ namespace TelnoVel.Controls
             this.tbxMatAlfa = new SpecEdit();
             this.tbxA0 = new SpecEdit();
             this.tbxEpsfwd = new SpecEdit();
+            this.lblPrurezTitle = new Label();
+            this.lblPrurez = new Label();
+            this.lblB = new Label();
+            this.lblBUnit = new Label();
+            this.lblH = new Label();
+            this.lblHUnit = new Label();
+            this.lblD0 = new Label();
+            this.lblD0Unit = new Label();
+            this.lblB0 = new Label();
+            this.lblB0Unit = new Label();
+            this.lblMaterialTitle = new Label();
+            this.lblBeton = new Label();
+            this.lblFck = new Label();
+            this.lblFckUnit = new Label();
+            this.lblFctm = new Label();
+            this.lblFctmUnit = new Label();
+            this.lblEb = new Label();
+            this.lblEbUnit = new Label();
+            this.lblOcel = new Label();
+            this.lblFyk = new Label();
+            this.lblFykUnit = new Label();
+            this.lblVyztuzTitle = new Label();
+            this.lblAs1Cnt = new Label();
+            this.lblAs1R = new Label();
+            this.lblD1 = new Label();
+            this.lblD1Unit = new Label();
+            this.lblAs2Cnt = new Label();
+            this.lblAs2R = new Label();
+            this.lblD2 = new Label();
+            this.lblD2Unit = new Label();
+            this.lblAs1RUnit = new Label();
+            this.lblAs2RUnit = new Label();
+            this.lblZesTitle = new Label();
+            this.lblFrpTyp = new Label();
+            this.lblEf = new Label();
+            this.lblEfUnit = new Label();
+            this.lblEflim = new Label();
+            this.lblEflimUnit = new Label();
+            this.lblFrpSize = new Label();
+            this.lblBf = new Label();
+            this.lblTf = new Label();
+            this.lblTfUnit = new Label();
+            this.lblCount = new Label();
+            this.lblM0 = new Label();
+            this.lblM0Unit = new Label();
+            this.lblPsi = new Label();
+            this.lblPsiUnit = new Label();
+            this.lblSmykTitle = new Label();
+            this.lblVsd = new Label();
+            this.lblVsdUnit = new Label();
+            this.lblKsi = new Label();
+            this.lblKsiUnit = new Label();
+            this.lblAlfa = new Label();
+            this.lblAlfaUnit = new Label();
+            this.lblTrmR = new Label();
+            this.lblTrmRUnit = new Label();
+            this.lblSs = new Label();
+            this.lblSsUnit = new Label();
+            this.lblTkaTitle = new Label();
+            this.lblMaterial = new Label();
+            this.lblEfw = new Label();
+            this.lblEfwUnit = new Label();
+            this.lblMatSize = new Label();
+            this.lblMatBf = new Label();
+            this.lblMatTf = new Label();
+            this.lblMatTfUnit = new Label();
+            this.lblSf = new Label();
+            this.lblSfUnit = new Label();
+            this.lblMatAlfa = new Label();
+            this.lblMatAlfaUnit = new Label();
+            this.lblA0 = new Label();
+            this.lblA0Unit = new Label();
+            this.lblEpsfwd = new Label();
+            this.lblEpsfwdUnit = new Label();
+            this.lblOhybTitle = new Label();
+            this.lblMRd0 = new Label();
+            this.txtMRd0 = new TextBox();
+            this.lblMRd0Unit = new Label();
+            this.lblMRd = new Label();
+            this.txtMRd = new TextBox();
+            this.lblMRdUnit = new Label();
+            this.lblMu = new Label();
+            this.txtMu = new TextBox();
+            this.lblMuUnit = new Label();
+            this.lblLbmax = new Label();
+            this.txtLbmax = new TextBox();
+            this.lblLbmaxUnit = new Label();
+            this.lblZesRes = new Label();
+            this.lblPretvoreniTitle = new Label();
+            this.lblEpsC = new Label();
+            this.txtEpsC = new TextBox();
+            this.lblEpsCUnit = new Label();
+            this.lblEpsS1 = new Label();
+            this.txtEpsS1 = new TextBox();
+            this.lblEpsS1Unit = new Label();
+            this.lblEpsS2 = new Label();
+            this.txtEpsS2 = new TextBox();
+            this.lblEpsS2Unit = new Label();
+            this.lblEpsF = new Label();
+            this.txtEpsF = new TextBox();
+            this.lblEpsFUnit = new Label();
+            this.lblSmykResTitle = new Label();
+            this.lblVrdmax = new Label();
+            this.txtVrdmax = new TextBox();
+            this.lblVrdmaxUnit = new Label();
+            this.lblVrdc = new Label();
+            this.txtVrdc = new TextBox();
+            this.lblVrdcUnit = new Label();
+            this.lblVrds = new Label();
+            this.txtVrds = new TextBox();
+            this.lblVrdsUnit = new Label();
+            this.lblSmykRes = new Label();
+            this.lblTkaResTitle = new Label();
+            this.lblVrdf = new Label();
+            this.txtVrdf = new TextBox();
+            this.lblVrdfUnit = new Label();
+            this.lblVrd = new Label();
+            this.txtVrd = new TextBox();
+            this.lblVrdUnit = new Label();
+            this.lblMaterialRes = new Label();
             this.panelPrurez.SuspendLayout();
             this.panelMaterial.SuspendLayout();
             this.panelVyztuz.SuspendLayout();
@@ -670,20 +851,116 @@ namespace TelnoVel.Controls
             // panelPrurez
             // 
             this.panelPrurez.BackColor = SystemColors.Control;
-            this.panelPrurez.Location = new Point(5, 0);
-            this.panelPrurez.Name = "panelPrurez";
-            this.panelPrurez.Size = new Size(240, 160);
-            AddLabel(this.panelPrurez, 5, 5, "Průřez:", true);
-            AddLabel(this.panelPrurez, 10, 33, "Tvar");
-            AddRow(this.panelPrurez, 55, "Šířka (desky)  b", "mm");
-            AddRow(this.panelPrurez, 80, "Výška  h", "mm");
-            AddRow(this.panelPrurez, 105, "Tloušťka desky  d0", "mm");
-            AddRow(this.panelPrurez, 130, "Šířka žebra  b0", "mm");
+            this.panelPrurez.Controls.Add(this.lblPrurezTitle);
+            this.panelPrurez.Controls.Add(this.lblPrurez);
+            this.panelPrurez.Controls.Add(this.lblB);
+            this.panelPrurez.Controls.Add(this.lblBUnit);
+            this.panelPrurez.Controls.Add(this.lblH);
+            this.panelPrurez.Controls.Add(this.lblHUnit);
+            this.panelPrurez.Controls.Add(this.lblD0);
+            this.panelPrurez.Controls.Add(this.lblD0Unit);
+            this.panelPrurez.Controls.Add(this.lblB0);
+            this.panelPrurez.Controls.Add(this.lblB0Unit);
             this.panelPrurez.Controls.Add(this.cbxPrurez);
             this.panelPrurez.Controls.Add(this.tbxB);
             this.panelPrurez.Controls.Add(this.tbxH);
             this.panelPrurez.Controls.Add(this.tbxD0);
             this.panelPrurez.Controls.Add(this.tbxB0);
+            this.panelPrurez.Location = new Point(5, 0);
+            this.panelPrurez.Name = "panelPrurez";
+            this.panelPrurez.Size = new Size(240, 160);
+            this.panelPrurez.TabIndex = 0;
+            // 
+            // lblPrurezTitle
+            // 
+            this.lblPrurezTitle.AutoSize = true;
+            this.lblPrurezTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblPrurezTitle.Location = new Point(5, 5);
+            this.lblPrurezTitle.Name = "lblPrurezTitle";
+            this.lblPrurezTitle.Size = new Size(56, 20);
+            this.lblPrurezTitle.TabIndex = 0;
+            this.lblPrurezTitle.Text = "Průřez:";
+            // 
+            // lblPrurez
+            // 
+            this.lblPrurez.AutoSize = true;
+            this.lblPrurez.Location = new Point(10, 33);
+            this.lblPrurez.Name = "lblPrurez";
+            this.lblPrurez.Size = new Size(30, 17);
+            this.lblPrurez.TabIndex = 1;
+            this.lblPrurez.Text = "Tvar";
+            // 
+            // lblB
+            // 
+            this.lblB.AutoSize = true;
+            this.lblB.Location = new Point(10, 58);
+            this.lblB.Name = "lblB";
+            this.lblB.Size = new Size(88, 17);
+            this.lblB.TabIndex = 2;
+            this.lblB.Text = "Šířka (desky)  b";
+            // 
+            // lblBUnit
+            // 
+            this.lblBUnit.AutoSize = true;
+            this.lblBUnit.Location = new Point(203, 58);
+            this.lblBUnit.Name = "lblBUnit";
+            this.lblBUnit.Size = new Size(25, 17);
+            this.lblBUnit.TabIndex = 3;
+            this.lblBUnit.Text = "mm";
+            // 
+            // lblH
+            // 
+            this.lblH.AutoSize = true;
+            this.lblH.Location = new Point(10, 83);
+            this.lblH.Name = "lblH";
+            this.lblH.Size = new Size(49, 17);
+            this.lblH.TabIndex = 4;
+            this.lblH.Text = "Výška  h";
+            // 
+            // lblHUnit
+            // 
+            this.lblHUnit.AutoSize = true;
+            this.lblHUnit.Location = new Point(203, 83);
+            this.lblHUnit.Name = "lblHUnit";
+            this.lblHUnit.Size = new Size(25, 17);
+            this.lblHUnit.TabIndex = 5;
+            this.lblHUnit.Text = "mm";
+            // 
+            // lblD0
+            // 
+            this.lblD0.AutoSize = true;
+            this.lblD0.Location = new Point(10, 108);
+            this.lblD0.Name = "lblD0";
+            this.lblD0.Size = new Size(107, 17);
+            this.lblD0.TabIndex = 6;
+            this.lblD0.Text = "Tloušťka desky  d0";
+            // 
+            // lblD0Unit
+            // 
+            this.lblD0Unit.AutoSize = true;
+            this.lblD0Unit.Location = new Point(203, 108);
+            this.lblD0Unit.Name = "lblD0Unit";
+            this.lblD0Unit.Size = new Size(25, 17);
+            this.lblD0Unit.TabIndex = 7;
+            this.lblD0Unit.Text = "mm";
+            // 
+            // lblB0
+            // 
+            this.lblB0.AutoSize = true;
+            this.lblB0.Location = new Point(10, 133);
+            this.lblB0.Name = "lblB0";
+            this.lblB0.Size = new Size(86, 17);
+            this.lblB0.TabIndex = 8;
+            this.lblB0.Text = "Šířka žebra  b0";
+            // 
+            // lblB0Unit
+            // 
+            this.lblB0Unit.AutoSize = true;
+            this.lblB0Unit.Location = new Point(203, 133);
+            this.lblB0Unit.Name = "lblB0Unit";
+            this.lblB0Unit.Size = new Size(25, 17);
+            this.lblB0Unit.TabIndex = 9;
+            this.lblB0Unit.Text = "mm";
             // 
             // cbxPrurez
             // 
@@ -694,6 +971,7 @@ namespace TelnoVel.Controls
             this.cbxPrurez.Location = new Point(80, 30);
             this.cbxPrurez.Name = "cbxPrurez";
             this.cbxPrurez.Size = new Size(150, 21);
+            this.cbxPrurez.TabIndex = 10;
             // 
             // tbxB
             // 
@@ -704,6 +982,7 @@ namespace TelnoVel.Controls
             this.tbxB.Location = new Point(150, 55);
             this.tbxB.Name = "tbxB";
             this.tbxB.Size = new Size(50, 20);
+            this.tbxB.TabIndex = 11;
             this.tbxB.Text = "0";
             this.tbxB.TextAlign = HorizontalAlignment.Right;
             // 
@@ -716,6 +995,7 @@ namespace TelnoVel.Controls
             this.tbxH.Location = new Point(150, 80);
             this.tbxH.Name = "tbxH";
             this.tbxH.Size = new Size(50, 20);
+            this.tbxH.TabIndex = 12;
             this.tbxH.Text = "0";
             this.tbxH.TextAlign = HorizontalAlignment.Right;
             // 
@@ -728,6 +1008,7 @@ namespace TelnoVel.Controls
             this.tbxD0.Location = new Point(150, 105);
             this.tbxD0.Name = "tbxD0";
             this.tbxD0.Size = new Size(50, 20);
+            this.tbxD0.TabIndex = 13;
             this.tbxD0.Text = "0";
             this.tbxD0.TextAlign = HorizontalAlignment.Right;
             // 
@@ -740,28 +1021,134 @@ namespace TelnoVel.Controls
             this.tbxB0.Location = new Point(150, 130);
             this.tbxB0.Name = "tbxB0";
             this.tbxB0.Size = new Size(50, 20);
+            this.tbxB0.TabIndex = 14;
             this.tbxB0.Text = "0";
             this.tbxB0.TextAlign = HorizontalAlignment.Right;
             // 
             // panelMaterial
             // 
             this.panelMaterial.BackColor = SystemColors.Control;
-            this.panelMaterial.Location = new Point(5, 165);
-            this.panelMaterial.Name = "panelMaterial";
-            this.panelMaterial.Size = new Size(240, 185);
-            AddLabel(this.panelMaterial, 5, 5, "Materiály:", true);
-            AddLabel(this.panelMaterial, 10, 33, "Beton");
-            AddRow(this.panelMaterial, 55, "Pevnost v tlaku  fck", "MPa");
-            AddRow(this.panelMaterial, 80, "Pevnost v tahu  fctm", "MPa");
-            AddRow(this.panelMaterial, 105, "Modul pružnosti  Ecm", "GPa");
-            AddLabel(this.panelMaterial, 10, 133, "Ocel");
-            AddRow(this.panelMaterial, 155, "Mez kluzu  fyk", "MPa");
+            this.panelMaterial.Controls.Add(this.lblMaterialTitle);
+            this.panelMaterial.Controls.Add(this.lblBeton);
+            this.panelMaterial.Controls.Add(this.lblFck);
+            this.panelMaterial.Controls.Add(this.lblFckUnit);
+            this.panelMaterial.Controls.Add(this.lblFctm);
+            this.panelMaterial.Controls.Add(this.lblFctmUnit);
+            this.panelMaterial.Controls.Add(this.lblEb);
+            this.panelMaterial.Controls.Add(this.lblEbUnit);
+            this.panelMaterial.Controls.Add(this.lblOcel);
+            this.panelMaterial.Controls.Add(this.lblFyk);
+            this.panelMaterial.Controls.Add(this.lblFykUnit);
             this.panelMaterial.Controls.Add(this.cbxBeton);
             this.panelMaterial.Controls.Add(this.tbxFck);
             this.panelMaterial.Controls.Add(this.tbxFctm);
             this.panelMaterial.Controls.Add(this.tbxEb);
             this.panelMaterial.Controls.Add(this.cbxOcel);
             this.panelMaterial.Controls.Add(this.tbxFyk);
+            this.panelMaterial.Location = new Point(5, 165);
+            this.panelMaterial.Name = "panelMaterial";
+            this.panelMaterial.Size = new Size(240, 185);
+            this.panelMaterial.TabIndex = 1;
+            // 
+            // lblMaterialTitle
+            // 
+            this.lblMaterialTitle.AutoSize = true;
+            this.lblMaterialTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblMaterialTitle.Location = new Point(5, 5);
+            this.lblMaterialTitle.Name = "lblMaterialTitle";
+            this.lblMaterialTitle.Size = new Size(76, 20);
+            this.lblMaterialTitle.TabIndex = 0;
+            this.lblMaterialTitle.Text = "Materiály:";
+            // 
+            // lblBeton
+            // 
+            this.lblBeton.AutoSize = true;
+            this.lblBeton.Location = new Point(10, 33);
+            this.lblBeton.Name = "lblBeton";
+            this.lblBeton.Size = new Size(36, 17);
+            this.lblBeton.TabIndex = 1;
+            this.lblBeton.Text = "Beton";
+            // 
+            // lblFck
+            // 
+            this.lblFck.AutoSize = true;
+            this.lblFck.Location = new Point(10, 58);
+            this.lblFck.Name = "lblFck";
+            this.lblFck.Size = new Size(109, 17);
+            this.lblFck.TabIndex = 2;
+            this.lblFck.Text = "Pevnost v tlaku  fck";
+            // 
+            // lblFckUnit
+            // 
+            this.lblFckUnit.AutoSize = true;
+            this.lblFckUnit.Location = new Point(203, 58);
+            this.lblFckUnit.Name = "lblFckUnit";
+            this.lblFckUnit.Size = new Size(25, 17);
+            this.lblFckUnit.TabIndex = 3;
+            this.lblFckUnit.Text = "MPa";
+            // 
+            // lblFctm
+            // 
+            this.lblFctm.AutoSize = true;
+            this.lblFctm.Location = new Point(10, 83);
+            this.lblFctm.Name = "lblFctm";
+            this.lblFctm.Size = new Size(116, 17);
+            this.lblFctm.TabIndex = 4;
+            this.lblFctm.Text = "Pevnost v tahu  fctm";
+            // 
+            // lblFctmUnit
+            // 
+            this.lblFctmUnit.AutoSize = true;
+            this.lblFctmUnit.Location = new Point(203, 83);
+            this.lblFctmUnit.Name = "lblFctmUnit";
+            this.lblFctmUnit.Size = new Size(25, 17);
+            this.lblFctmUnit.TabIndex = 5;
+            this.lblFctmUnit.Text = "MPa";
+            // 
+            // lblEb
+            // 
+            this.lblEb.AutoSize = true;
+            this.lblEb.Location = new Point(10, 108);
+            this.lblEb.Name = "lblEb";
+            this.lblEb.Size = new Size(121, 17);
+            this.lblEb.TabIndex = 6;
+            this.lblEb.Text = "Modul pružnosti  Ecm";
+            // 
+            // lblEbUnit
+            // 
+            this.lblEbUnit.AutoSize = true;
+            this.lblEbUnit.Location = new Point(203, 108);
+            this.lblEbUnit.Name = "lblEbUnit";
+            this.lblEbUnit.Size = new Size(25, 17);
+            this.lblEbUnit.TabIndex = 7;
+            this.lblEbUnit.Text = "GPa";
+            // 
+            // lblOcel
+            // 
+            this.lblOcel.AutoSize = true;
+            this.lblOcel.Location = new Point(10, 133);
+            this.lblOcel.Name = "lblOcel";
+            this.lblOcel.Size = new Size(28, 17);
+            this.lblOcel.TabIndex = 8;
+            this.lblOcel.Text = "Ocel";
+            // 
+            // lblFyk
+            // 
+            this.lblFyk.AutoSize = true;
+            this.lblFyk.Location = new Point(10, 158);
+            this.lblFyk.Name = "lblFyk";
+            this.lblFyk.Size = new Size(80, 17);
+            this.lblFyk.TabIndex = 9;
+            this.lblFyk.Text = "Mez kluzu  fyk";
+            // 
+            // lblFykUnit
+            // 
+            this.lblFykUnit.AutoSize = true;
+            this.lblFykUnit.Location = new Point(203, 158);
+            this.lblFykUnit.Name = "lblFykUnit";
+            this.lblFykUnit.Size = new Size(25, 17);
+            this.lblFykUnit.TabIndex = 10;
+            this.lblFykUnit.Text = "MPa";
             // 
             // cbxBeton
             // 
@@ -772,6 +1159,7 @@ namespace TelnoVel.Controls
             this.cbxBeton.Location = new Point(80, 30);
             this.cbxBeton.Name = "cbxBeton";
             this.cbxBeton.Size = new Size(150, 21);
+            this.cbxBeton.TabIndex = 11;
             // 
             // tbxFck
             // 
@@ -783,6 +1171,7 @@ namespace TelnoVel.Controls
             this.tbxFck.Location = new Point(150, 55);
             this.tbxFck.Name = "tbxFck";
             this.tbxFck.Size = new Size(50, 20);
+            this.tbxFck.TabIndex = 12;
             this.tbxFck.Text = "0,0";
             this.tbxFck.TextAlign = HorizontalAlignment.Right;
             // 
@@ -796,6 +1185,7 @@ namespace TelnoVel.Controls
             this.tbxFctm.Location = new Point(150, 80);
             this.tbxFctm.Name = "tbxFctm";
             this.tbxFctm.Size = new Size(50, 20);
+            this.tbxFctm.TabIndex = 13;
             this.tbxFctm.Text = "0,0";
             this.tbxFctm.TextAlign = HorizontalAlignment.Right;
             // 
@@ -809,6 +1199,7 @@ namespace TelnoVel.Controls
             this.tbxEb.Location = new Point(150, 105);
             this.tbxEb.Name = "tbxEb";
             this.tbxEb.Size = new Size(50, 20);
+            this.tbxEb.TabIndex = 14;
             this.tbxEb.Text = "0,0";
             this.tbxEb.TextAlign = HorizontalAlignment.Right;
             // 
@@ -821,6 +1212,7 @@ namespace TelnoVel.Controls
             this.cbxOcel.Location = new Point(80, 130);
             this.cbxOcel.Name = "cbxOcel";
             this.cbxOcel.Size = new Size(150, 21);
+            this.cbxOcel.TabIndex = 15;
             // 
             // tbxFyk
             // 
@@ -831,30 +1223,134 @@ namespace TelnoVel.Controls
             this.tbxFyk.Location = new Point(150, 155);
             this.tbxFyk.Name = "tbxFyk";
             this.tbxFyk.Size = new Size(50, 20);
+            this.tbxFyk.TabIndex = 16;
             this.tbxFyk.Text = "0";
             this.tbxFyk.TextAlign = HorizontalAlignment.Right;
             // 
             // panelVyztuz
             // 
             this.panelVyztuz.BackColor = SystemColors.Control;
-            this.panelVyztuz.Location = new Point(5, 355);
-            this.panelVyztuz.Name = "panelVyztuz";
-            this.panelVyztuz.Size = new Size(240, 135);
-            AddLabel(this.panelVyztuz, 5, 5, "Podélná výztuž:", true);
-            AddLabel(this.panelVyztuz, 10, 33, "Tažená  n");
-            AddLabel(this.panelVyztuz, 128, 33, "x ∅");
-            AddRow(this.panelVyztuz, 55, "Osa od spodního líce  d1", "mm");
-            AddLabel(this.panelVyztuz, 10, 83, "Tlačená  n");
-            AddLabel(this.panelVyztuz, 128, 83, "x ∅");
-            AddRow(this.panelVyztuz, 105, "Osa od horního líce  d2", "mm");
-            AddLabel(this.panelVyztuz, 203, 33, "mm");
-            AddLabel(this.panelVyztuz, 203, 83, "mm");
+            this.panelVyztuz.Controls.Add(this.lblVyztuzTitle);
+            this.panelVyztuz.Controls.Add(this.lblAs1Cnt);
+            this.panelVyztuz.Controls.Add(this.lblAs1R);
+            this.panelVyztuz.Controls.Add(this.lblD1);
+            this.panelVyztuz.Controls.Add(this.lblD1Unit);
+            this.panelVyztuz.Controls.Add(this.lblAs2Cnt);
+            this.panelVyztuz.Controls.Add(this.lblAs2R);
+            this.panelVyztuz.Controls.Add(this.lblD2);
+            this.panelVyztuz.Controls.Add(this.lblD2Unit);
+            this.panelVyztuz.Controls.Add(this.lblAs1RUnit);
+            this.panelVyztuz.Controls.Add(this.lblAs2RUnit);
             this.panelVyztuz.Controls.Add(this.tbxAs1Cnt);
             this.panelVyztuz.Controls.Add(this.tbxAs1R);
             this.panelVyztuz.Controls.Add(this.tbxD1);
             this.panelVyztuz.Controls.Add(this.tbxAs2Cnt);
             this.panelVyztuz.Controls.Add(this.tbxAs2R);
             this.panelVyztuz.Controls.Add(this.tbxD2);
+            this.panelVyztuz.Location = new Point(5, 355);
+            this.panelVyztuz.Name = "panelVyztuz";
+            this.panelVyztuz.Size = new Size(240, 135);
+            this.panelVyztuz.TabIndex = 2;
+            // 
+            // lblVyztuzTitle
+            // 
+            this.lblVyztuzTitle.AutoSize = true;
+            this.lblVyztuzTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblVyztuzTitle.Location = new Point(5, 5);
+            this.lblVyztuzTitle.Name = "lblVyztuzTitle";
+            this.lblVyztuzTitle.Size = new Size(119, 20);
+            this.lblVyztuzTitle.TabIndex = 0;
+            this.lblVyztuzTitle.Text = "Podélná výztuž:";
+            // 
+            // lblAs1Cnt
+            // 
+            this.lblAs1Cnt.AutoSize = true;
+            this.lblAs1Cnt.Location = new Point(10, 33);
+            this.lblAs1Cnt.Name = "lblAs1Cnt";
+            this.lblAs1Cnt.Size = new Size(56, 17);
+            this.lblAs1Cnt.TabIndex = 1;
+            this.lblAs1Cnt.Text = "Tažená  n";
+            // 
+            // lblAs1R
+            // 
+            this.lblAs1R.AutoSize = true;
+            this.lblAs1R.Location = new Point(128, 33);
+            this.lblAs1R.Name = "lblAs1R";
+            this.lblAs1R.Size = new Size(23, 17);
+            this.lblAs1R.TabIndex = 2;
+            this.lblAs1R.Text = "x ∅";
+            // 
+            // lblD1
+            // 
+            this.lblD1.AutoSize = true;
+            this.lblD1.Location = new Point(10, 58);
+            this.lblD1.Name = "lblD1";
+            this.lblD1.Size = new Size(138, 17);
+            this.lblD1.TabIndex = 3;
+            this.lblD1.Text = "Osa od spodního líce  d1";
+            // 
+            // lblD1Unit
+            // 
+            this.lblD1Unit.AutoSize = true;
+            this.lblD1Unit.Location = new Point(203, 58);
+            this.lblD1Unit.Name = "lblD1Unit";
+            this.lblD1Unit.Size = new Size(25, 17);
+            this.lblD1Unit.TabIndex = 4;
+            this.lblD1Unit.Text = "mm";
+            // 
+            // lblAs2Cnt
+            // 
+            this.lblAs2Cnt.AutoSize = true;
+            this.lblAs2Cnt.Location = new Point(10, 83);
+            this.lblAs2Cnt.Name = "lblAs2Cnt";
+            this.lblAs2Cnt.Size = new Size(61, 17);
+            this.lblAs2Cnt.TabIndex = 5;
+            this.lblAs2Cnt.Text = "Tlačená  n";
+            // 
+            // lblAs2R
+            // 
+            this.lblAs2R.AutoSize = true;
+            this.lblAs2R.Location = new Point(128, 83);
+            this.lblAs2R.Name = "lblAs2R";
+            this.lblAs2R.Size = new Size(23, 17);
+            this.lblAs2R.TabIndex = 6;
+            this.lblAs2R.Text = "x ∅";
+            // 
+            // lblD2
+            // 
+            this.lblD2.AutoSize = true;
+            this.lblD2.Location = new Point(10, 108);
+            this.lblD2.Name = "lblD2";
+            this.lblD2.Size = new Size(129, 17);
+            this.lblD2.TabIndex = 7;
+            this.lblD2.Text = "Osa od horního líce  d2";
+            // 
+            // lblD2Unit
+            // 
+            this.lblD2Unit.AutoSize = true;
+            this.lblD2Unit.Location = new Point(203, 108);
+            this.lblD2Unit.Name = "lblD2Unit";
+            this.lblD2Unit.Size = new Size(25, 17);
+            this.lblD2Unit.TabIndex = 8;
+            this.lblD2Unit.Text = "mm";
+            // 
+            // lblAs1RUnit
+            // 
+            this.lblAs1RUnit.AutoSize = true;
+            this.lblAs1RUnit.Location = new Point(203, 33);
+            this.lblAs1RUnit.Name = "lblAs1RUnit";
+            this.lblAs1RUnit.Size = new Size(25, 17);
+            this.lblAs1RUnit.TabIndex = 9;
+            this.lblAs1RUnit.Text = "mm";
+            // 
+            // lblAs2RUnit
+            // 
+            this.lblAs2RUnit.AutoSize = true;
+            this.lblAs2RUnit.Location = new Point(203, 83);
+            this.lblAs2RUnit.Name = "lblAs2RUnit";
+            this.lblAs2RUnit.Size = new Size(25, 17);
+            this.lblAs2RUnit.TabIndex = 10;
+            this.lblAs2RUnit.Text = "mm";
             // 
             // tbxAs1Cnt
             // 
@@ -865,6 +1361,7 @@ namespace TelnoVel.Controls
             this.tbxAs1Cnt.Location = new Point(90, 30);
             this.tbxAs1Cnt.Name = "tbxAs1Cnt";
             this.tbxAs1Cnt.Size = new Size(35, 20);
+            this.tbxAs1Cnt.TabIndex = 11;
             this.tbxAs1Cnt.Text = "0";
             this.tbxAs1Cnt.TextAlign = HorizontalAlignment.Right;
             // 
@@ -877,6 +1374,7 @@ namespace TelnoVel.Controls
             this.tbxAs1R.Location = new Point(150, 30);
             this.tbxAs1R.Name = "tbxAs1R";
             this.tbxAs1R.Size = new Size(50, 20);
+            this.tbxAs1R.TabIndex = 12;
             this.tbxAs1R.Text = "0";
             this.tbxAs1R.TextAlign = HorizontalAlignment.Right;
             // 
@@ -889,6 +1387,7 @@ namespace TelnoVel.Controls
             this.tbxD1.Location = new Point(150, 55);
             this.tbxD1.Name = "tbxD1";
             this.tbxD1.Size = new Size(50, 20);
+            this.tbxD1.TabIndex = 13;
             this.tbxD1.Text = "0";
             this.tbxD1.TextAlign = HorizontalAlignment.Right;
             // 
@@ -901,6 +1400,7 @@ namespace TelnoVel.Controls
             this.tbxAs2Cnt.Location = new Point(90, 80);
             this.tbxAs2Cnt.Name = "tbxAs2Cnt";
             this.tbxAs2Cnt.Size = new Size(35, 20);
+            this.tbxAs2Cnt.TabIndex = 14;
             this.tbxAs2Cnt.Text = "0";
             this.tbxAs2Cnt.TextAlign = HorizontalAlignment.Right;
             // 
@@ -913,6 +1413,7 @@ namespace TelnoVel.Controls
             this.tbxAs2R.Location = new Point(150, 80);
             this.tbxAs2R.Name = "tbxAs2R";
             this.tbxAs2R.Size = new Size(50, 20);
+            this.tbxAs2R.TabIndex = 15;
             this.tbxAs2R.Text = "0";
             this.tbxAs2R.TextAlign = HorizontalAlignment.Right;
             // 
@@ -925,26 +1426,28 @@ namespace TelnoVel.Controls
             this.tbxD2.Location = new Point(150, 105);
             this.tbxD2.Name = "tbxD2";
             this.tbxD2.Size = new Size(50, 20);
+            this.tbxD2.TabIndex = 16;
             this.tbxD2.Text = "0";
             this.tbxD2.TextAlign = HorizontalAlignment.Right;
             // 
             // panelZes
             // 
             this.panelZes.BackColor = SystemColors.Control;
-            this.panelZes.Location = new Point(250, 0);
-            this.panelZes.Name = "panelZes";
-            this.panelZes.Size = new Size(240, 235);
-            AddLabel(this.panelZes, 5, 5, "Zesílení v ohybu:", true);
-            AddLabel(this.panelZes, 10, 33, "Typ");
-            AddRow(this.panelZes, 55, "Modul pružnosti  Ef", "GPa");
-            AddRow(this.panelZes, 80, "Mezní přetvoření  εf,lim", "‰");
-            AddLabel(this.panelZes, 10, 108, "Rozměr");
-            AddLabel(this.panelZes, 10, 133, "Šířka x tl.  bf x tf");
-            AddLabel(this.panelZes, 138, 133, "x");
-            AddLabel(this.panelZes, 203, 133, "mm");
-            AddLabel(this.panelZes, 10, 158, "Počet a umístění");
-            AddRow(this.panelZes, 180, "Moment při zesílení  M0", "kNm");
-            AddRow(this.panelZes, 205, "Součinitel  ψ", "");
+            this.panelZes.Controls.Add(this.lblZesTitle);
+            this.panelZes.Controls.Add(this.lblFrpTyp);
+            this.panelZes.Controls.Add(this.lblEf);
+            this.panelZes.Controls.Add(this.lblEfUnit);
+            this.panelZes.Controls.Add(this.lblEflim);
+            this.panelZes.Controls.Add(this.lblEflimUnit);
+            this.panelZes.Controls.Add(this.lblFrpSize);
+            this.panelZes.Controls.Add(this.lblBf);
+            this.panelZes.Controls.Add(this.lblTf);
+            this.panelZes.Controls.Add(this.lblTfUnit);
+            this.panelZes.Controls.Add(this.lblCount);
+            this.panelZes.Controls.Add(this.lblM0);
+            this.panelZes.Controls.Add(this.lblM0Unit);
+            this.panelZes.Controls.Add(this.lblPsi);
+            this.panelZes.Controls.Add(this.lblPsiUnit);
             this.panelZes.Controls.Add(this.cbxFrpTyp);
             this.panelZes.Controls.Add(this.tbxEf);
             this.panelZes.Controls.Add(this.tbxEflim);
@@ -954,6 +1457,145 @@ namespace TelnoVel.Controls
             this.panelZes.Controls.Add(this.cbxCount);
             this.panelZes.Controls.Add(this.tbxM0);
             this.panelZes.Controls.Add(this.tbxPsi);
+            this.panelZes.Location = new Point(250, 0);
+            this.panelZes.Name = "panelZes";
+            this.panelZes.Size = new Size(240, 235);
+            this.panelZes.TabIndex = 3;
+            // 
+            // lblZesTitle
+            // 
+            this.lblZesTitle.AutoSize = true;
+            this.lblZesTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblZesTitle.Location = new Point(5, 5);
+            this.lblZesTitle.Name = "lblZesTitle";
+            this.lblZesTitle.Size = new Size(126, 20);
+            this.lblZesTitle.TabIndex = 0;
+            this.lblZesTitle.Text = "Zesílení v ohybu:";
+            // 
+            // lblFrpTyp
+            // 
+            this.lblFrpTyp.AutoSize = true;
+            this.lblFrpTyp.Location = new Point(10, 33);
+            this.lblFrpTyp.Name = "lblFrpTyp";
+            this.lblFrpTyp.Size = new Size(23, 17);
+            this.lblFrpTyp.TabIndex = 1;
+            this.lblFrpTyp.Text = "Typ";
+            // 
+            // lblEf
+            // 
+            this.lblEf.AutoSize = true;
+            this.lblEf.Location = new Point(10, 58);
+            this.lblEf.Name = "lblEf";
+            this.lblEf.Size = new Size(108, 17);
+            this.lblEf.TabIndex = 2;
+            this.lblEf.Text = "Modul pružnosti  Ef";
+            // 
+            // lblEfUnit
+            // 
+            this.lblEfUnit.AutoSize = true;
+            this.lblEfUnit.Location = new Point(203, 58);
+            this.lblEfUnit.Name = "lblEfUnit";
+            this.lblEfUnit.Size = new Size(25, 17);
+            this.lblEfUnit.TabIndex = 3;
+            this.lblEfUnit.Text = "GPa";
+            // 
+            // lblEflim
+            // 
+            this.lblEflim.AutoSize = true;
+            this.lblEflim.Location = new Point(10, 83);
+            this.lblEflim.Name = "lblEflim";
+            this.lblEflim.Size = new Size(131, 17);
+            this.lblEflim.TabIndex = 4;
+            this.lblEflim.Text = "Mezní přetvoření  εf,lim";
+            // 
+            // lblEflimUnit
+            // 
+            this.lblEflimUnit.AutoSize = true;
+            this.lblEflimUnit.Location = new Point(203, 83);
+            this.lblEflimUnit.Name = "lblEflimUnit";
+            this.lblEflimUnit.Size = new Size(18, 17);
+            this.lblEflimUnit.TabIndex = 5;
+            this.lblEflimUnit.Text = "‰";
+            // 
+            // lblFrpSize
+            // 
+            this.lblFrpSize.AutoSize = true;
+            this.lblFrpSize.Location = new Point(10, 108);
+            this.lblFrpSize.Name = "lblFrpSize";
+            this.lblFrpSize.Size = new Size(46, 17);
+            this.lblFrpSize.TabIndex = 6;
+            this.lblFrpSize.Text = "Rozměr";
+            // 
+            // lblBf
+            // 
+            this.lblBf.AutoSize = true;
+            this.lblBf.Location = new Point(10, 133);
+            this.lblBf.Name = "lblBf";
+            this.lblBf.Size = new Size(93, 17);
+            this.lblBf.TabIndex = 7;
+            this.lblBf.Text = "Šířka x tl.  bf x tf";
+            // 
+            // lblTf
+            // 
+            this.lblTf.AutoSize = true;
+            this.lblTf.Location = new Point(138, 133);
+            this.lblTf.Name = "lblTf";
+            this.lblTf.Size = new Size(10, 17);
+            this.lblTf.TabIndex = 8;
+            this.lblTf.Text = "x";
+            // 
+            // lblTfUnit
+            // 
+            this.lblTfUnit.AutoSize = true;
+            this.lblTfUnit.Location = new Point(203, 133);
+            this.lblTfUnit.Name = "lblTfUnit";
+            this.lblTfUnit.Size = new Size(25, 17);
+            this.lblTfUnit.TabIndex = 9;
+            this.lblTfUnit.Text = "mm";
+            // 
+            // lblCount
+            // 
+            this.lblCount.AutoSize = true;
+            this.lblCount.Location = new Point(10, 158);
+            this.lblCount.Name = "lblCount";
+            this.lblCount.Size = new Size(94, 17);
+            this.lblCount.TabIndex = 10;
+            this.lblCount.Text = "Počet a umístění";
+            // 
+            // lblM0
+            // 
+            this.lblM0.AutoSize = true;
+            this.lblM0.Location = new Point(10, 183);
+            this.lblM0.Name = "lblM0";
+            this.lblM0.Size = new Size(133, 17);
+            this.lblM0.TabIndex = 11;
+            this.lblM0.Text = "Moment při zesílení  M0";
+            // 
+            // lblM0Unit
+            // 
+            this.lblM0Unit.AutoSize = true;
+            this.lblM0Unit.Location = new Point(203, 183);
+            this.lblM0Unit.Name = "lblM0Unit";
+            this.lblM0Unit.Size = new Size(28, 17);
+            this.lblM0Unit.TabIndex = 12;
+            this.lblM0Unit.Text = "kNm";
+            // 
+            // lblPsi
+            // 
+            this.lblPsi.AutoSize = true;
+            this.lblPsi.Location = new Point(10, 208);
+            this.lblPsi.Name = "lblPsi";
+            this.lblPsi.Size = new Size(70, 17);
+            this.lblPsi.TabIndex = 13;
+            this.lblPsi.Text = "Součinitel  ψ";
+            // 
+            // lblPsiUnit
+            // 
+            this.lblPsiUnit.AutoSize = true;
+            this.lblPsiUnit.Location = new Point(203, 208);
+            this.lblPsiUnit.Name = "lblPsiUnit";
+            this.lblPsiUnit.Size = new Size(0, 16);
+            this.lblPsiUnit.TabIndex = 14;
             // 
             // cbxFrpTyp
             // 
@@ -964,6 +1606,7 @@ namespace TelnoVel.Controls
             this.cbxFrpTyp.Location = new Point(80, 30);
             this.cbxFrpTyp.Name = "cbxFrpTyp";
             this.cbxFrpTyp.Size = new Size(150, 21);
+            this.cbxFrpTyp.TabIndex = 15;
             // 
             // tbxEf
             // 
@@ -974,6 +1617,7 @@ namespace TelnoVel.Controls
             this.tbxEf.Location = new Point(150, 55);
             this.tbxEf.Name = "tbxEf";
             this.tbxEf.Size = new Size(50, 20);
+            this.tbxEf.TabIndex = 16;
             this.tbxEf.Text = "0";
             this.tbxEf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -987,6 +1631,7 @@ namespace TelnoVel.Controls
             this.tbxEflim.Location = new Point(150, 80);
             this.tbxEflim.Name = "tbxEflim";
             this.tbxEflim.Size = new Size(50, 20);
+            this.tbxEflim.TabIndex = 17;
             this.tbxEflim.Text = "0,0";
             this.tbxEflim.TextAlign = HorizontalAlignment.Right;
             // 
@@ -999,6 +1644,7 @@ namespace TelnoVel.Controls
             this.cbxFrpSize.Location = new Point(80, 105);
             this.cbxFrpSize.Name = "cbxFrpSize";
             this.cbxFrpSize.Size = new Size(150, 21);
+            this.cbxFrpSize.TabIndex = 18;
             // 
             // tbxBf
             // 
@@ -1009,6 +1655,7 @@ namespace TelnoVel.Controls
             this.tbxBf.Location = new Point(100, 130);
             this.tbxBf.Name = "tbxBf";
             this.tbxBf.Size = new Size(35, 20);
+            this.tbxBf.TabIndex = 19;
             this.tbxBf.Text = "0";
             this.tbxBf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1023,6 +1670,7 @@ namespace TelnoVel.Controls
             this.tbxTf.Location = new Point(150, 130);
             this.tbxTf.Name = "tbxTf";
             this.tbxTf.Size = new Size(50, 20);
+            this.tbxTf.TabIndex = 20;
             this.tbxTf.Text = "0";
             this.tbxTf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1035,6 +1683,7 @@ namespace TelnoVel.Controls
             this.cbxCount.Location = new Point(150, 155);
             this.cbxCount.Name = "cbxCount";
             this.cbxCount.Size = new Size(80, 21);
+            this.cbxCount.TabIndex = 21;
             // 
             // tbxM0
             // 
@@ -1046,6 +1695,7 @@ namespace TelnoVel.Controls
             this.tbxM0.Location = new Point(150, 180);
             this.tbxM0.Name = "tbxM0";
             this.tbxM0.Size = new Size(50, 20);
+            this.tbxM0.TabIndex = 22;
             this.tbxM0.Text = "0,0";
             this.tbxM0.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1059,26 +1709,133 @@ namespace TelnoVel.Controls
             this.tbxPsi.Location = new Point(150, 205);
             this.tbxPsi.Name = "tbxPsi";
             this.tbxPsi.Size = new Size(50, 20);
+            this.tbxPsi.TabIndex = 23;
             this.tbxPsi.Text = "0,80";
             this.tbxPsi.TextAlign = HorizontalAlignment.Right;
             // 
             // panelSmyk
             // 
             this.panelSmyk.BackColor = SystemColors.Control;
-            this.panelSmyk.Location = new Point(250, 240);
-            this.panelSmyk.Name = "panelSmyk";
-            this.panelSmyk.Size = new Size(240, 160);
-            AddLabel(this.panelSmyk, 5, 5, "Smyk:", true);
-            AddRow(this.panelSmyk, 30, "Posouvající síla  VSd", "kN");
-            AddRow(this.panelSmyk, 55, "Sklon diagonál  θ", "°");
-            AddRow(this.panelSmyk, 80, "Sklon třmínků  α", "°");
-            AddRow(this.panelSmyk, 105, "Třmínky dvojstřižné  ∅", "mm");
-            AddRow(this.panelSmyk, 130, "Vzdálenost třmínků  s", "mm");
+            this.panelSmyk.Controls.Add(this.lblSmykTitle);
+            this.panelSmyk.Controls.Add(this.lblVsd);
+            this.panelSmyk.Controls.Add(this.lblVsdUnit);
+            this.panelSmyk.Controls.Add(this.lblKsi);
+            this.panelSmyk.Controls.Add(this.lblKsiUnit);
+            this.panelSmyk.Controls.Add(this.lblAlfa);
+            this.panelSmyk.Controls.Add(this.lblAlfaUnit);
+            this.panelSmyk.Controls.Add(this.lblTrmR);
+            this.panelSmyk.Controls.Add(this.lblTrmRUnit);
+            this.panelSmyk.Controls.Add(this.lblSs);
+            this.panelSmyk.Controls.Add(this.lblSsUnit);
             this.panelSmyk.Controls.Add(this.tbxVsd);
             this.panelSmyk.Controls.Add(this.tbxKsi);
             this.panelSmyk.Controls.Add(this.tbxAlfa);
             this.panelSmyk.Controls.Add(this.tbxTrmR);
             this.panelSmyk.Controls.Add(this.tbxSs);
+            this.panelSmyk.Location = new Point(250, 240);
+            this.panelSmyk.Name = "panelSmyk";
+            this.panelSmyk.Size = new Size(240, 160);
+            this.panelSmyk.TabIndex = 4;
+            // 
+            // lblSmykTitle
+            // 
+            this.lblSmykTitle.AutoSize = true;
+            this.lblSmykTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblSmykTitle.Location = new Point(5, 5);
+            this.lblSmykTitle.Name = "lblSmykTitle";
+            this.lblSmykTitle.Size = new Size(48, 20);
+            this.lblSmykTitle.TabIndex = 0;
+            this.lblSmykTitle.Text = "Smyk:";
+            // 
+            // lblVsd
+            // 
+            this.lblVsd.AutoSize = true;
+            this.lblVsd.Location = new Point(10, 33);
+            this.lblVsd.Name = "lblVsd";
+            this.lblVsd.Size = new Size(115, 17);
+            this.lblVsd.TabIndex = 1;
+            this.lblVsd.Text = "Posouvající síla  VSd";
+            // 
+            // lblVsdUnit
+            // 
+            this.lblVsdUnit.AutoSize = true;
+            this.lblVsdUnit.Location = new Point(203, 33);
+            this.lblVsdUnit.Name = "lblVsdUnit";
+            this.lblVsdUnit.Size = new Size(17, 17);
+            this.lblVsdUnit.TabIndex = 2;
+            this.lblVsdUnit.Text = "kN";
+            // 
+            // lblKsi
+            // 
+            this.lblKsi.AutoSize = true;
+            this.lblKsi.Location = new Point(10, 58);
+            this.lblKsi.Name = "lblKsi";
+            this.lblKsi.Size = new Size(97, 17);
+            this.lblKsi.TabIndex = 3;
+            this.lblKsi.Text = "Sklon diagonál  θ";
+            // 
+            // lblKsiUnit
+            // 
+            this.lblKsiUnit.AutoSize = true;
+            this.lblKsiUnit.Location = new Point(203, 58);
+            this.lblKsiUnit.Name = "lblKsiUnit";
+            this.lblKsiUnit.Size = new Size(9, 17);
+            this.lblKsiUnit.TabIndex = 4;
+            this.lblKsiUnit.Text = "°";
+            // 
+            // lblAlfa
+            // 
+            this.lblAlfa.AutoSize = true;
+            this.lblAlfa.Location = new Point(10, 83);
+            this.lblAlfa.Name = "lblAlfa";
+            this.lblAlfa.Size = new Size(91, 17);
+            this.lblAlfa.TabIndex = 5;
+            this.lblAlfa.Text = "Sklon třmínků  α";
+            // 
+            // lblAlfaUnit
+            // 
+            this.lblAlfaUnit.AutoSize = true;
+            this.lblAlfaUnit.Location = new Point(203, 83);
+            this.lblAlfaUnit.Name = "lblAlfaUnit";
+            this.lblAlfaUnit.Size = new Size(9, 17);
+            this.lblAlfaUnit.TabIndex = 6;
+            this.lblAlfaUnit.Text = "°";
+            // 
+            // lblTrmR
+            // 
+            this.lblTrmR.AutoSize = true;
+            this.lblTrmR.Location = new Point(10, 108);
+            this.lblTrmR.Name = "lblTrmR";
+            this.lblTrmR.Size = new Size(127, 17);
+            this.lblTrmR.TabIndex = 7;
+            this.lblTrmR.Text = "Třmínky dvojstřižné  ∅";
+            // 
+            // lblTrmRUnit
+            // 
+            this.lblTrmRUnit.AutoSize = true;
+            this.lblTrmRUnit.Location = new Point(203, 108);
+            this.lblTrmRUnit.Name = "lblTrmRUnit";
+            this.lblTrmRUnit.Size = new Size(25, 17);
+            this.lblTrmRUnit.TabIndex = 8;
+            this.lblTrmRUnit.Text = "mm";
+            // 
+            // lblSs
+            // 
+            this.lblSs.AutoSize = true;
+            this.lblSs.Location = new Point(10, 133);
+            this.lblSs.Name = "lblSs";
+            this.lblSs.Size = new Size(122, 17);
+            this.lblSs.TabIndex = 9;
+            this.lblSs.Text = "Vzdálenost třmínků  s";
+            // 
+            // lblSsUnit
+            // 
+            this.lblSsUnit.AutoSize = true;
+            this.lblSsUnit.Location = new Point(203, 133);
+            this.lblSsUnit.Name = "lblSsUnit";
+            this.lblSsUnit.Size = new Size(25, 17);
+            this.lblSsUnit.TabIndex = 10;
+            this.lblSsUnit.Text = "mm";
             // 
             // tbxVsd
             // 
@@ -1090,6 +1847,7 @@ namespace TelnoVel.Controls
             this.tbxVsd.Location = new Point(150, 30);
             this.tbxVsd.Name = "tbxVsd";
             this.tbxVsd.Size = new Size(50, 20);
+            this.tbxVsd.TabIndex = 11;
             this.tbxVsd.Text = "0,0";
             this.tbxVsd.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1103,6 +1861,7 @@ namespace TelnoVel.Controls
             this.tbxKsi.Location = new Point(150, 55);
             this.tbxKsi.Name = "tbxKsi";
             this.tbxKsi.Size = new Size(50, 20);
+            this.tbxKsi.TabIndex = 12;
             this.tbxKsi.Text = "45,0";
             this.tbxKsi.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1116,6 +1875,7 @@ namespace TelnoVel.Controls
             this.tbxAlfa.Location = new Point(150, 80);
             this.tbxAlfa.Name = "tbxAlfa";
             this.tbxAlfa.Size = new Size(50, 20);
+            this.tbxAlfa.TabIndex = 13;
             this.tbxAlfa.Text = "90,0";
             this.tbxAlfa.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1128,6 +1888,7 @@ namespace TelnoVel.Controls
             this.tbxTrmR.Location = new Point(150, 105);
             this.tbxTrmR.Name = "tbxTrmR";
             this.tbxTrmR.Size = new Size(50, 20);
+            this.tbxTrmR.TabIndex = 14;
             this.tbxTrmR.Text = "0";
             this.tbxTrmR.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1140,27 +1901,29 @@ namespace TelnoVel.Controls
             this.tbxSs.Location = new Point(150, 130);
             this.tbxSs.Name = "tbxSs";
             this.tbxSs.Size = new Size(50, 20);
+            this.tbxSs.TabIndex = 15;
             this.tbxSs.Text = "0";
             this.tbxSs.TextAlign = HorizontalAlignment.Right;
             // 
             // panelTka
             // 
             this.panelTka.BackColor = SystemColors.Control;
-            this.panelTka.Location = new Point(495, 0);
-            this.panelTka.Name = "panelTka";
-            this.panelTka.Size = new Size(240, 235);
-            AddLabel(this.panelTka, 5, 5, "Zesílení ve smyku:", true);
-            AddLabel(this.panelTka, 10, 33, "Materiál");
-            AddRow(this.panelTka, 55, "Modul pružnosti  Efw", "GPa");
-            AddLabel(this.panelTka, 10, 83, "Rozměr");
-            AddLabel(this.panelTka, 10, 108, "Šířka x tl.  bf x tf");
-            AddLabel(this.panelTka, 138, 108, "x");
-            AddLabel(this.panelTka, 203, 108, "mm");
-            AddRow(this.panelTka, 130, "Vzdálenost pásů  sf", "mm");
-            AddRow(this.panelTka, 155, "Sklon pásů  αf", "°");
-            AddRow(this.panelTka, 180, "Odsazení od podpory  a0", "mm");
-            this.lblEpsfwd = AddLabel(this.panelTka, 10, 208, "Přetvoření εfwd");
-            AddLabel(this.panelTka, 203, 208, "‰");
+            this.panelTka.Controls.Add(this.lblTkaTitle);
+            this.panelTka.Controls.Add(this.lblMaterial);
+            this.panelTka.Controls.Add(this.lblEfw);
+            this.panelTka.Controls.Add(this.lblEfwUnit);
+            this.panelTka.Controls.Add(this.lblMatSize);
+            this.panelTka.Controls.Add(this.lblMatBf);
+            this.panelTka.Controls.Add(this.lblMatTf);
+            this.panelTka.Controls.Add(this.lblMatTfUnit);
+            this.panelTka.Controls.Add(this.lblSf);
+            this.panelTka.Controls.Add(this.lblSfUnit);
+            this.panelTka.Controls.Add(this.lblMatAlfa);
+            this.panelTka.Controls.Add(this.lblMatAlfaUnit);
+            this.panelTka.Controls.Add(this.lblA0);
+            this.panelTka.Controls.Add(this.lblA0Unit);
+            this.panelTka.Controls.Add(this.lblEpsfwd);
+            this.panelTka.Controls.Add(this.lblEpsfwdUnit);
             this.panelTka.Controls.Add(this.cbxMaterial);
             this.panelTka.Controls.Add(this.tbxEfw);
             this.panelTka.Controls.Add(this.cbxMatSize);
@@ -1170,6 +1933,155 @@ namespace TelnoVel.Controls
             this.panelTka.Controls.Add(this.tbxMatAlfa);
             this.panelTka.Controls.Add(this.tbxA0);
             this.panelTka.Controls.Add(this.tbxEpsfwd);
+            this.panelTka.Location = new Point(495, 0);
+            this.panelTka.Name = "panelTka";
+            this.panelTka.Size = new Size(240, 235);
+            this.panelTka.TabIndex = 5;
+            // 
+            // lblTkaTitle
+            // 
+            this.lblTkaTitle.AutoSize = true;
+            this.lblTkaTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblTkaTitle.Location = new Point(5, 5);
+            this.lblTkaTitle.Name = "lblTkaTitle";
+            this.lblTkaTitle.Size = new Size(139, 20);
+            this.lblTkaTitle.TabIndex = 0;
+            this.lblTkaTitle.Text = "Zesílení ve smyku:";
+            // 
+            // lblMaterial
+            // 
+            this.lblMaterial.AutoSize = true;
+            this.lblMaterial.Location = new Point(10, 33);
+            this.lblMaterial.Name = "lblMaterial";
+            this.lblMaterial.Size = new Size(48, 17);
+            this.lblMaterial.TabIndex = 1;
+            this.lblMaterial.Text = "Materiál";
+            // 
+            // lblEfw
+            // 
+            this.lblEfw.AutoSize = true;
+            this.lblEfw.Location = new Point(10, 58);
+            this.lblEfw.Name = "lblEfw";
+            this.lblEfw.Size = new Size(117, 17);
+            this.lblEfw.TabIndex = 2;
+            this.lblEfw.Text = "Modul pružnosti  Efw";
+            // 
+            // lblEfwUnit
+            // 
+            this.lblEfwUnit.AutoSize = true;
+            this.lblEfwUnit.Location = new Point(203, 58);
+            this.lblEfwUnit.Name = "lblEfwUnit";
+            this.lblEfwUnit.Size = new Size(25, 17);
+            this.lblEfwUnit.TabIndex = 3;
+            this.lblEfwUnit.Text = "GPa";
+            // 
+            // lblMatSize
+            // 
+            this.lblMatSize.AutoSize = true;
+            this.lblMatSize.Location = new Point(10, 83);
+            this.lblMatSize.Name = "lblMatSize";
+            this.lblMatSize.Size = new Size(46, 17);
+            this.lblMatSize.TabIndex = 4;
+            this.lblMatSize.Text = "Rozměr";
+            // 
+            // lblMatBf
+            // 
+            this.lblMatBf.AutoSize = true;
+            this.lblMatBf.Location = new Point(10, 108);
+            this.lblMatBf.Name = "lblMatBf";
+            this.lblMatBf.Size = new Size(93, 17);
+            this.lblMatBf.TabIndex = 5;
+            this.lblMatBf.Text = "Šířka x tl.  bf x tf";
+            // 
+            // lblMatTf
+            // 
+            this.lblMatTf.AutoSize = true;
+            this.lblMatTf.Location = new Point(138, 108);
+            this.lblMatTf.Name = "lblMatTf";
+            this.lblMatTf.Size = new Size(10, 17);
+            this.lblMatTf.TabIndex = 6;
+            this.lblMatTf.Text = "x";
+            // 
+            // lblMatTfUnit
+            // 
+            this.lblMatTfUnit.AutoSize = true;
+            this.lblMatTfUnit.Location = new Point(203, 108);
+            this.lblMatTfUnit.Name = "lblMatTfUnit";
+            this.lblMatTfUnit.Size = new Size(25, 17);
+            this.lblMatTfUnit.TabIndex = 7;
+            this.lblMatTfUnit.Text = "mm";
+            // 
+            // lblSf
+            // 
+            this.lblSf.AutoSize = true;
+            this.lblSf.Location = new Point(10, 133);
+            this.lblSf.Name = "lblSf";
+            this.lblSf.Size = new Size(112, 17);
+            this.lblSf.TabIndex = 8;
+            this.lblSf.Text = "Vzdálenost pásů  sf";
+            // 
+            // lblSfUnit
+            // 
+            this.lblSfUnit.AutoSize = true;
+            this.lblSfUnit.Location = new Point(203, 133);
+            this.lblSfUnit.Name = "lblSfUnit";
+            this.lblSfUnit.Size = new Size(25, 17);
+            this.lblSfUnit.TabIndex = 9;
+            this.lblSfUnit.Text = "mm";
+            // 
+            // lblMatAlfa
+            // 
+            this.lblMatAlfa.AutoSize = true;
+            this.lblMatAlfa.Location = new Point(10, 158);
+            this.lblMatAlfa.Name = "lblMatAlfa";
+            this.lblMatAlfa.Size = new Size(81, 17);
+            this.lblMatAlfa.TabIndex = 10;
+            this.lblMatAlfa.Text = "Sklon pásů  αf";
+            // 
+            // lblMatAlfaUnit
+            // 
+            this.lblMatAlfaUnit.AutoSize = true;
+            this.lblMatAlfaUnit.Location = new Point(203, 158);
+            this.lblMatAlfaUnit.Name = "lblMatAlfaUnit";
+            this.lblMatAlfaUnit.Size = new Size(9, 17);
+            this.lblMatAlfaUnit.TabIndex = 11;
+            this.lblMatAlfaUnit.Text = "°";
+            // 
+            // lblA0
+            // 
+            this.lblA0.AutoSize = true;
+            this.lblA0.Location = new Point(10, 183);
+            this.lblA0.Name = "lblA0";
+            this.lblA0.Size = new Size(142, 17);
+            this.lblA0.TabIndex = 12;
+            this.lblA0.Text = "Odsazení od podpory  a0";
+            // 
+            // lblA0Unit
+            // 
+            this.lblA0Unit.AutoSize = true;
+            this.lblA0Unit.Location = new Point(203, 183);
+            this.lblA0Unit.Name = "lblA0Unit";
+            this.lblA0Unit.Size = new Size(25, 17);
+            this.lblA0Unit.TabIndex = 13;
+            this.lblA0Unit.Text = "mm";
+            // 
+            // lblEpsfwd
+            // 
+            this.lblEpsfwd.AutoSize = true;
+            this.lblEpsfwd.Location = new Point(10, 208);
+            this.lblEpsfwd.Name = "lblEpsfwd";
+            this.lblEpsfwd.Size = new Size(88, 17);
+            this.lblEpsfwd.TabIndex = 14;
+            this.lblEpsfwd.Text = "Přetvoření εfwd";
+            // 
+            // lblEpsfwdUnit
+            // 
+            this.lblEpsfwdUnit.AutoSize = true;
+            this.lblEpsfwdUnit.Location = new Point(203, 208);
+            this.lblEpsfwdUnit.Name = "lblEpsfwdUnit";
+            this.lblEpsfwdUnit.Size = new Size(18, 17);
+            this.lblEpsfwdUnit.TabIndex = 15;
+            this.lblEpsfwdUnit.Text = "‰";
             // 
             // cbxMaterial
             // 
@@ -1180,6 +2092,7 @@ namespace TelnoVel.Controls
             this.cbxMaterial.Location = new Point(70, 30);
             this.cbxMaterial.Name = "cbxMaterial";
             this.cbxMaterial.Size = new Size(160, 21);
+            this.cbxMaterial.TabIndex = 16;
             // 
             // tbxEfw
             // 
@@ -1190,6 +2103,7 @@ namespace TelnoVel.Controls
             this.tbxEfw.Location = new Point(150, 55);
             this.tbxEfw.Name = "tbxEfw";
             this.tbxEfw.Size = new Size(50, 20);
+            this.tbxEfw.TabIndex = 17;
             this.tbxEfw.Text = "0";
             this.tbxEfw.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1202,6 +2116,7 @@ namespace TelnoVel.Controls
             this.cbxMatSize.Location = new Point(70, 80);
             this.cbxMatSize.Name = "cbxMatSize";
             this.cbxMatSize.Size = new Size(160, 21);
+            this.cbxMatSize.TabIndex = 18;
             // 
             // tbxMatBf
             // 
@@ -1212,6 +2127,7 @@ namespace TelnoVel.Controls
             this.tbxMatBf.Location = new Point(100, 105);
             this.tbxMatBf.Name = "tbxMatBf";
             this.tbxMatBf.Size = new Size(35, 20);
+            this.tbxMatBf.TabIndex = 19;
             this.tbxMatBf.Text = "0";
             this.tbxMatBf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1226,6 +2142,7 @@ namespace TelnoVel.Controls
             this.tbxMatTf.Location = new Point(150, 105);
             this.tbxMatTf.Name = "tbxMatTf";
             this.tbxMatTf.Size = new Size(50, 20);
+            this.tbxMatTf.TabIndex = 20;
             this.tbxMatTf.Text = "0";
             this.tbxMatTf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1238,6 +2155,7 @@ namespace TelnoVel.Controls
             this.tbxSf.Location = new Point(150, 130);
             this.tbxSf.Name = "tbxSf";
             this.tbxSf.Size = new Size(50, 20);
+            this.tbxSf.TabIndex = 21;
             this.tbxSf.Text = "0";
             this.tbxSf.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1251,6 +2169,7 @@ namespace TelnoVel.Controls
             this.tbxMatAlfa.Location = new Point(150, 155);
             this.tbxMatAlfa.Name = "tbxMatAlfa";
             this.tbxMatAlfa.Size = new Size(50, 20);
+            this.tbxMatAlfa.TabIndex = 22;
             this.tbxMatAlfa.Text = "90,0";
             this.tbxMatAlfa.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1263,6 +2182,7 @@ namespace TelnoVel.Controls
             this.tbxA0.Location = new Point(150, 180);
             this.tbxA0.Name = "tbxA0";
             this.tbxA0.Size = new Size(50, 20);
+            this.tbxA0.TabIndex = 23;
             this.tbxA0.Text = "0";
             this.tbxA0.TextAlign = HorizontalAlignment.Right;
             // 
@@ -1276,38 +2196,504 @@ namespace TelnoVel.Controls
             this.tbxEpsfwd.Location = new Point(150, 205);
             this.tbxEpsfwd.Name = "tbxEpsfwd";
             this.tbxEpsfwd.Size = new Size(50, 20);
+            this.tbxEpsfwd.TabIndex = 24;
             this.tbxEpsfwd.Text = "3,0";
             this.tbxEpsfwd.TextAlign = HorizontalAlignment.Right;
             // 
             // panelRes
             // 
             this.panelRes.BackColor = SystemColors.Control;
+            this.panelRes.Controls.Add(this.lblOhybTitle);
+            this.panelRes.Controls.Add(this.lblMRd0);
+            this.panelRes.Controls.Add(this.txtMRd0);
+            this.panelRes.Controls.Add(this.lblMRd0Unit);
+            this.panelRes.Controls.Add(this.lblMRd);
+            this.panelRes.Controls.Add(this.txtMRd);
+            this.panelRes.Controls.Add(this.lblMRdUnit);
+            this.panelRes.Controls.Add(this.lblMu);
+            this.panelRes.Controls.Add(this.txtMu);
+            this.panelRes.Controls.Add(this.lblMuUnit);
+            this.panelRes.Controls.Add(this.lblLbmax);
+            this.panelRes.Controls.Add(this.txtLbmax);
+            this.panelRes.Controls.Add(this.lblLbmaxUnit);
+            this.panelRes.Controls.Add(this.lblZesRes);
+            this.panelRes.Controls.Add(this.lblPretvoreniTitle);
+            this.panelRes.Controls.Add(this.lblEpsC);
+            this.panelRes.Controls.Add(this.txtEpsC);
+            this.panelRes.Controls.Add(this.lblEpsCUnit);
+            this.panelRes.Controls.Add(this.lblEpsS1);
+            this.panelRes.Controls.Add(this.txtEpsS1);
+            this.panelRes.Controls.Add(this.lblEpsS1Unit);
+            this.panelRes.Controls.Add(this.lblEpsS2);
+            this.panelRes.Controls.Add(this.txtEpsS2);
+            this.panelRes.Controls.Add(this.lblEpsS2Unit);
+            this.panelRes.Controls.Add(this.lblEpsF);
+            this.panelRes.Controls.Add(this.txtEpsF);
+            this.panelRes.Controls.Add(this.lblEpsFUnit);
+            this.panelRes.Controls.Add(this.lblSmykResTitle);
+            this.panelRes.Controls.Add(this.lblVrdmax);
+            this.panelRes.Controls.Add(this.txtVrdmax);
+            this.panelRes.Controls.Add(this.lblVrdmaxUnit);
+            this.panelRes.Controls.Add(this.lblVrdc);
+            this.panelRes.Controls.Add(this.txtVrdc);
+            this.panelRes.Controls.Add(this.lblVrdcUnit);
+            this.panelRes.Controls.Add(this.lblVrds);
+            this.panelRes.Controls.Add(this.txtVrds);
+            this.panelRes.Controls.Add(this.lblVrdsUnit);
+            this.panelRes.Controls.Add(this.lblSmykRes);
+            this.panelRes.Controls.Add(this.lblTkaResTitle);
+            this.panelRes.Controls.Add(this.lblVrdf);
+            this.panelRes.Controls.Add(this.txtVrdf);
+            this.panelRes.Controls.Add(this.lblVrdfUnit);
+            this.panelRes.Controls.Add(this.lblVrd);
+            this.panelRes.Controls.Add(this.txtVrd);
+            this.panelRes.Controls.Add(this.lblVrdUnit);
+            this.panelRes.Controls.Add(this.lblMaterialRes);
             this.panelRes.Location = new Point(740, 0);
             this.panelRes.Name = "panelRes";
             this.panelRes.Size = new Size(255, 510);
-            AddLabel(this.panelRes, 5, 5, "Ohyb:", true);
-            this.txtMRd0 = AddResult(this.panelRes, 30, "txtMRd0", "Bez zesílení  MRd0", "kNm");
-            this.txtMRd = AddResult(this.panelRes, 55, "txtMRd", "Po zesílení  MRd", "kNm");
-            this.txtMu = AddResult(this.panelRes, 80, "txtMu", "Mezní únosnost  Mu", "kNm");
-            this.txtLbmax = AddResult(this.panelRes, 105, "txtLbmax", "Kotevní délka  lb,max", "mm");
-            this.lblZesRes = AddLabel(this.panelRes, 10, 133, "");
+            this.panelRes.TabIndex = 6;
+            // 
+            // lblOhybTitle
+            // 
+            this.lblOhybTitle.AutoSize = true;
+            this.lblOhybTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblOhybTitle.Location = new Point(5, 5);
+            this.lblOhybTitle.Name = "lblOhybTitle";
+            this.lblOhybTitle.Size = new Size(45, 20);
+            this.lblOhybTitle.TabIndex = 0;
+            this.lblOhybTitle.Text = "Ohyb:";
+            // 
+            // lblMRd0
+            // 
+            this.lblMRd0.AutoSize = true;
+            this.lblMRd0.Location = new Point(10, 33);
+            this.lblMRd0.Name = "lblMRd0";
+            this.lblMRd0.Size = new Size(106, 17);
+            this.lblMRd0.TabIndex = 1;
+            this.lblMRd0.Text = "Bez zesílení  MRd0";
+            // 
+            // txtMRd0
+            // 
+            this.txtMRd0.BorderStyle = BorderStyle.FixedSingle;
+            this.txtMRd0.Location = new Point(150, 30);
+            this.txtMRd0.Name = "txtMRd0";
+            this.txtMRd0.ReadOnly = true;
+            this.txtMRd0.Size = new Size(60, 20);
+            this.txtMRd0.TabIndex = 2;
+            this.txtMRd0.TabStop = false;
+            this.txtMRd0.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblMRd0Unit
+            // 
+            this.lblMRd0Unit.AutoSize = true;
+            this.lblMRd0Unit.Location = new Point(213, 33);
+            this.lblMRd0Unit.Name = "lblMRd0Unit";
+            this.lblMRd0Unit.Size = new Size(28, 17);
+            this.lblMRd0Unit.TabIndex = 3;
+            this.lblMRd0Unit.Text = "kNm";
+            // 
+            // lblMRd
+            // 
+            this.lblMRd.AutoSize = true;
+            this.lblMRd.Location = new Point(10, 58);
+            this.lblMRd.Name = "lblMRd";
+            this.lblMRd.Size = new Size(91, 17);
+            this.lblMRd.TabIndex = 4;
+            this.lblMRd.Text = "Po zesílení  MRd";
+            // 
+            // txtMRd
+            // 
+            this.txtMRd.BorderStyle = BorderStyle.FixedSingle;
+            this.txtMRd.Location = new Point(150, 55);
+            this.txtMRd.Name = "txtMRd";
+            this.txtMRd.ReadOnly = true;
+            this.txtMRd.Size = new Size(60, 20);
+            this.txtMRd.TabIndex = 5;
+            this.txtMRd.TabStop = false;
+            this.txtMRd.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblMRdUnit
+            // 
+            this.lblMRdUnit.AutoSize = true;
+            this.lblMRdUnit.Location = new Point(213, 58);
+            this.lblMRdUnit.Name = "lblMRdUnit";
+            this.lblMRdUnit.Size = new Size(28, 17);
+            this.lblMRdUnit.TabIndex = 6;
+            this.lblMRdUnit.Text = "kNm";
+            // 
+            // lblMu
+            // 
+            this.lblMu.AutoSize = true;
+            this.lblMu.Location = new Point(10, 83);
+            this.lblMu.Name = "lblMu";
+            this.lblMu.Size = new Size(111, 17);
+            this.lblMu.TabIndex = 7;
+            this.lblMu.Text = "Mezní únosnost  Mu";
+            // 
+            // txtMu
+            // 
+            this.txtMu.BorderStyle = BorderStyle.FixedSingle;
+            this.txtMu.Location = new Point(150, 80);
+            this.txtMu.Name = "txtMu";
+            this.txtMu.ReadOnly = true;
+            this.txtMu.Size = new Size(60, 20);
+            this.txtMu.TabIndex = 8;
+            this.txtMu.TabStop = false;
+            this.txtMu.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblMuUnit
+            // 
+            this.lblMuUnit.AutoSize = true;
+            this.lblMuUnit.Location = new Point(213, 83);
+            this.lblMuUnit.Name = "lblMuUnit";
+            this.lblMuUnit.Size = new Size(28, 17);
+            this.lblMuUnit.TabIndex = 9;
+            this.lblMuUnit.Text = "kNm";
+            // 
+            // lblLbmax
+            // 
+            this.lblLbmax.AutoSize = true;
+            this.lblLbmax.Location = new Point(10, 108);
+            this.lblLbmax.Name = "lblLbmax";
+            this.lblLbmax.Size = new Size(122, 17);
+            this.lblLbmax.TabIndex = 10;
+            this.lblLbmax.Text = "Kotevní délka  lb,max";
+            // 
+            // txtLbmax
+            // 
+            this.txtLbmax.BorderStyle = BorderStyle.FixedSingle;
+            this.txtLbmax.Location = new Point(150, 105);
+            this.txtLbmax.Name = "txtLbmax";
+            this.txtLbmax.ReadOnly = true;
+            this.txtLbmax.Size = new Size(60, 20);
+            this.txtLbmax.TabIndex = 11;
+            this.txtLbmax.TabStop = false;
+            this.txtLbmax.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblLbmaxUnit
+            // 
+            this.lblLbmaxUnit.AutoSize = true;
+            this.lblLbmaxUnit.Location = new Point(213, 108);
+            this.lblLbmaxUnit.Name = "lblLbmaxUnit";
+            this.lblLbmaxUnit.Size = new Size(25, 17);
+            this.lblLbmaxUnit.TabIndex = 12;
+            this.lblLbmaxUnit.Text = "mm";
+            // 
+            // lblZesRes
+            // 
+            this.lblZesRes.AutoSize = true;
+            this.lblZesRes.Location = new Point(10, 133);
             this.lblZesRes.Name = "lblZesRes";
-            AddLabel(this.panelRes, 5, 155, "Přetvoření:", true);
-            this.txtEpsC = AddResult(this.panelRes, 180, "txtEpsC", "Beton  εc", "‰");
-            this.txtEpsS1 = AddResult(this.panelRes, 205, "txtEpsS1", "Tažená výztuž  εs1", "‰");
-            this.txtEpsS2 = AddResult(this.panelRes, 230, "txtEpsS2", "Tlačená výztuž  εs2", "‰");
-            this.txtEpsF = AddResult(this.panelRes, 255, "txtEpsF", "Zesílení  εf", "‰");
-            AddLabel(this.panelRes, 5, 285, "Smyk:", true);
-            this.txtVrdmax = AddResult(this.panelRes, 310, "txtVrdmax", "Diagonály  VRd,max", "kN");
-            this.txtVrdc = AddResult(this.panelRes, 335, "txtVrdc", "Beton  VRd,c", "kN");
-            this.txtVrds = AddResult(this.panelRes, 360, "txtVrds", "Třmínky  VRd,s", "kN");
-            this.lblSmykRes = AddLabel(this.panelRes, 10, 388, "");
+            this.lblZesRes.Size = new Size(0, 16);
+            this.lblZesRes.TabIndex = 13;
+            // 
+            // lblPretvoreniTitle
+            // 
+            this.lblPretvoreniTitle.AutoSize = true;
+            this.lblPretvoreniTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblPretvoreniTitle.Location = new Point(5, 155);
+            this.lblPretvoreniTitle.Name = "lblPretvoreniTitle";
+            this.lblPretvoreniTitle.Size = new Size(84, 20);
+            this.lblPretvoreniTitle.TabIndex = 14;
+            this.lblPretvoreniTitle.Text = "Přetvoření:";
+            // 
+            // lblEpsC
+            // 
+            this.lblEpsC.AutoSize = true;
+            this.lblEpsC.Location = new Point(10, 183);
+            this.lblEpsC.Name = "lblEpsC";
+            this.lblEpsC.Size = new Size(54, 17);
+            this.lblEpsC.TabIndex = 15;
+            this.lblEpsC.Text = "Beton  εc";
+            // 
+            // txtEpsC
+            // 
+            this.txtEpsC.BorderStyle = BorderStyle.FixedSingle;
+            this.txtEpsC.Location = new Point(150, 180);
+            this.txtEpsC.Name = "txtEpsC";
+            this.txtEpsC.ReadOnly = true;
+            this.txtEpsC.Size = new Size(60, 20);
+            this.txtEpsC.TabIndex = 16;
+            this.txtEpsC.TabStop = false;
+            this.txtEpsC.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblEpsCUnit
+            // 
+            this.lblEpsCUnit.AutoSize = true;
+            this.lblEpsCUnit.Location = new Point(213, 183);
+            this.lblEpsCUnit.Name = "lblEpsCUnit";
+            this.lblEpsCUnit.Size = new Size(18, 17);
+            this.lblEpsCUnit.TabIndex = 17;
+            this.lblEpsCUnit.Text = "‰";
+            // 
+            // lblEpsS1
+            // 
+            this.lblEpsS1.AutoSize = true;
+            this.lblEpsS1.Location = new Point(10, 208);
+            this.lblEpsS1.Name = "lblEpsS1";
+            this.lblEpsS1.Size = new Size(107, 17);
+            this.lblEpsS1.TabIndex = 18;
+            this.lblEpsS1.Text = "Tažená výztuž  εs1";
+            // 
+            // txtEpsS1
+            // 
+            this.txtEpsS1.BorderStyle = BorderStyle.FixedSingle;
+            this.txtEpsS1.Location = new Point(150, 205);
+            this.txtEpsS1.Name = "txtEpsS1";
+            this.txtEpsS1.ReadOnly = true;
+            this.txtEpsS1.Size = new Size(60, 20);
+            this.txtEpsS1.TabIndex = 19;
+            this.txtEpsS1.TabStop = false;
+            this.txtEpsS1.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblEpsS1Unit
+            // 
+            this.lblEpsS1Unit.AutoSize = true;
+            this.lblEpsS1Unit.Location = new Point(213, 208);
+            this.lblEpsS1Unit.Name = "lblEpsS1Unit";
+            this.lblEpsS1Unit.Size = new Size(18, 17);
+            this.lblEpsS1Unit.TabIndex = 20;
+            this.lblEpsS1Unit.Text = "‰";
+            // 
+            // lblEpsS2
+            // 
+            this.lblEpsS2.AutoSize = true;
+            this.lblEpsS2.Location = new Point(10, 233);
+            this.lblEpsS2.Name = "lblEpsS2";
+            this.lblEpsS2.Size = new Size(112, 17);
+            this.lblEpsS2.TabIndex = 21;
+            this.lblEpsS2.Text = "Tlačená výztuž  εs2";
+            // 
+            // txtEpsS2
+            // 
+            this.txtEpsS2.BorderStyle = BorderStyle.FixedSingle;
+            this.txtEpsS2.Location = new Point(150, 230);
+            this.txtEpsS2.Name = "txtEpsS2";
+            this.txtEpsS2.ReadOnly = true;
+            this.txtEpsS2.Size = new Size(60, 20);
+            this.txtEpsS2.TabIndex = 22;
+            this.txtEpsS2.TabStop = false;
+            this.txtEpsS2.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblEpsS2Unit
+            // 
+            this.lblEpsS2Unit.AutoSize = true;
+            this.lblEpsS2Unit.Location = new Point(213, 233);
+            this.lblEpsS2Unit.Name = "lblEpsS2Unit";
+            this.lblEpsS2Unit.Size = new Size(18, 17);
+            this.lblEpsS2Unit.TabIndex = 23;
+            this.lblEpsS2Unit.Text = "‰";
+            // 
+            // lblEpsF
+            // 
+            this.lblEpsF.AutoSize = true;
+            this.lblEpsF.Location = new Point(10, 258);
+            this.lblEpsF.Name = "lblEpsF";
+            this.lblEpsF.Size = new Size(64, 17);
+            this.lblEpsF.TabIndex = 24;
+            this.lblEpsF.Text = "Zesílení  εf";
+            // 
+            // txtEpsF
+            // 
+            this.txtEpsF.BorderStyle = BorderStyle.FixedSingle;
+            this.txtEpsF.Location = new Point(150, 255);
+            this.txtEpsF.Name = "txtEpsF";
+            this.txtEpsF.ReadOnly = true;
+            this.txtEpsF.Size = new Size(60, 20);
+            this.txtEpsF.TabIndex = 25;
+            this.txtEpsF.TabStop = false;
+            this.txtEpsF.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblEpsFUnit
+            // 
+            this.lblEpsFUnit.AutoSize = true;
+            this.lblEpsFUnit.Location = new Point(213, 258);
+            this.lblEpsFUnit.Name = "lblEpsFUnit";
+            this.lblEpsFUnit.Size = new Size(18, 17);
+            this.lblEpsFUnit.TabIndex = 26;
+            this.lblEpsFUnit.Text = "‰";
+            // 
+            // lblSmykResTitle
+            // 
+            this.lblSmykResTitle.AutoSize = true;
+            this.lblSmykResTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblSmykResTitle.Location = new Point(5, 285);
+            this.lblSmykResTitle.Name = "lblSmykResTitle";
+            this.lblSmykResTitle.Size = new Size(48, 20);
+            this.lblSmykResTitle.TabIndex = 27;
+            this.lblSmykResTitle.Text = "Smyk:";
+            // 
+            // lblVrdmax
+            // 
+            this.lblVrdmax.AutoSize = true;
+            this.lblVrdmax.Location = new Point(10, 313);
+            this.lblVrdmax.Name = "lblVrdmax";
+            this.lblVrdmax.Size = new Size(116, 17);
+            this.lblVrdmax.TabIndex = 28;
+            this.lblVrdmax.Text = "Diagonály  VRd,max";
+            // 
+            // txtVrdmax
+            // 
+            this.txtVrdmax.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVrdmax.Location = new Point(150, 310);
+            this.txtVrdmax.Name = "txtVrdmax";
+            this.txtVrdmax.ReadOnly = true;
+            this.txtVrdmax.Size = new Size(60, 20);
+            this.txtVrdmax.TabIndex = 29;
+            this.txtVrdmax.TabStop = false;
+            this.txtVrdmax.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblVrdmaxUnit
+            // 
+            this.lblVrdmaxUnit.AutoSize = true;
+            this.lblVrdmaxUnit.Location = new Point(213, 313);
+            this.lblVrdmaxUnit.Name = "lblVrdmaxUnit";
+            this.lblVrdmaxUnit.Size = new Size(17, 17);
+            this.lblVrdmaxUnit.TabIndex = 30;
+            this.lblVrdmaxUnit.Text = "kN";
+            // 
+            // lblVrdc
+            // 
+            this.lblVrdc.AutoSize = true;
+            this.lblVrdc.Location = new Point(10, 338);
+            this.lblVrdc.Name = "lblVrdc";
+            this.lblVrdc.Size = new Size(74, 17);
+            this.lblVrdc.TabIndex = 31;
+            this.lblVrdc.Text = "Beton  VRd,c";
+            // 
+            // txtVrdc
+            // 
+            this.txtVrdc.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVrdc.Location = new Point(150, 335);
+            this.txtVrdc.Name = "txtVrdc";
+            this.txtVrdc.ReadOnly = true;
+            this.txtVrdc.Size = new Size(60, 20);
+            this.txtVrdc.TabIndex = 32;
+            this.txtVrdc.TabStop = false;
+            this.txtVrdc.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblVrdcUnit
+            // 
+            this.lblVrdcUnit.AutoSize = true;
+            this.lblVrdcUnit.Location = new Point(213, 338);
+            this.lblVrdcUnit.Name = "lblVrdcUnit";
+            this.lblVrdcUnit.Size = new Size(17, 17);
+            this.lblVrdcUnit.TabIndex = 33;
+            this.lblVrdcUnit.Text = "kN";
+            // 
+            // lblVrds
+            // 
+            this.lblVrds.AutoSize = true;
+            this.lblVrds.Location = new Point(10, 363);
+            this.lblVrds.Name = "lblVrds";
+            this.lblVrds.Size = new Size(85, 17);
+            this.lblVrds.TabIndex = 34;
+            this.lblVrds.Text = "Třmínky  VRd,s";
+            // 
+            // txtVrds
+            // 
+            this.txtVrds.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVrds.Location = new Point(150, 360);
+            this.txtVrds.Name = "txtVrds";
+            this.txtVrds.ReadOnly = true;
+            this.txtVrds.Size = new Size(60, 20);
+            this.txtVrds.TabIndex = 35;
+            this.txtVrds.TabStop = false;
+            this.txtVrds.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblVrdsUnit
+            // 
+            this.lblVrdsUnit.AutoSize = true;
+            this.lblVrdsUnit.Location = new Point(213, 363);
+            this.lblVrdsUnit.Name = "lblVrdsUnit";
+            this.lblVrdsUnit.Size = new Size(17, 17);
+            this.lblVrdsUnit.TabIndex = 36;
+            this.lblVrdsUnit.Text = "kN";
+            // 
+            // lblSmykRes
+            // 
+            this.lblSmykRes.AutoSize = true;
+            this.lblSmykRes.Location = new Point(10, 388);
             this.lblSmykRes.Name = "lblSmykRes";
-            AddLabel(this.panelRes, 5, 410, "Zesílení ve smyku:", true);
-            this.txtVrdf = AddResult(this.panelRes, 435, "txtVrdf", "Pásy  VRd,f", "kN");
-            this.txtVrd = AddResult(this.panelRes, 460, "txtVrd", "Celkem  VRd", "kN");
-            this.lblMaterialRes = AddLabel(this.panelRes, 10, 488, "");
+            this.lblSmykRes.Size = new Size(0, 16);
+            this.lblSmykRes.TabIndex = 37;
+            // 
+            // lblTkaResTitle
+            // 
+            this.lblTkaResTitle.AutoSize = true;
+            this.lblTkaResTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+            this.lblTkaResTitle.Location = new Point(5, 410);
+            this.lblTkaResTitle.Name = "lblTkaResTitle";
+            this.lblTkaResTitle.Size = new Size(139, 20);
+            this.lblTkaResTitle.TabIndex = 38;
+            this.lblTkaResTitle.Text = "Zesílení ve smyku:";
+            // 
+            // lblVrdf
+            // 
+            this.lblVrdf.AutoSize = true;
+            this.lblVrdf.Location = new Point(10, 438);
+            this.lblVrdf.Name = "lblVrdf";
+            this.lblVrdf.Size = new Size(65, 17);
+            this.lblVrdf.TabIndex = 39;
+            this.lblVrdf.Text = "Pásy  VRd,f";
+            // 
+            // txtVrdf
+            // 
+            this.txtVrdf.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVrdf.Location = new Point(150, 435);
+            this.txtVrdf.Name = "txtVrdf";
+            this.txtVrdf.ReadOnly = true;
+            this.txtVrdf.Size = new Size(60, 20);
+            this.txtVrdf.TabIndex = 40;
+            this.txtVrdf.TabStop = false;
+            this.txtVrdf.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblVrdfUnit
+            // 
+            this.lblVrdfUnit.AutoSize = true;
+            this.lblVrdfUnit.Location = new Point(213, 438);
+            this.lblVrdfUnit.Name = "lblVrdfUnit";
+            this.lblVrdfUnit.Size = new Size(17, 17);
+            this.lblVrdfUnit.TabIndex = 41;
+            this.lblVrdfUnit.Text = "kN";
+            // 
+            // lblVrd
+            // 
+            this.lblVrd.AutoSize = true;
+            this.lblVrd.Location = new Point(10, 463);
+            this.lblVrd.Name = "lblVrd";
+            this.lblVrd.Size = new Size(74, 17);
+            this.lblVrd.TabIndex = 42;
+            this.lblVrd.Text = "Celkem  VRd";
+            // 
+            // txtVrd
+            // 
+            this.txtVrd.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVrd.Location = new Point(150, 460);
+            this.txtVrd.Name = "txtVrd";
+            this.txtVrd.ReadOnly = true;
+            this.txtVrd.Size = new Size(60, 20);
+            this.txtVrd.TabIndex = 43;
+            this.txtVrd.TabStop = false;
+            this.txtVrd.TextAlign = HorizontalAlignment.Right;
+            // 
+            // lblVrdUnit
+            // 
+            this.lblVrdUnit.AutoSize = true;
+            this.lblVrdUnit.Location = new Point(213, 463);
+            this.lblVrdUnit.Name = "lblVrdUnit";
+            this.lblVrdUnit.Size = new Size(17, 17);
+            this.lblVrdUnit.TabIndex = 44;
+            this.lblVrdUnit.Text = "kN";
+            // 
+            // lblMaterialRes
+            // 
+            this.lblMaterialRes.AutoSize = true;
+            this.lblMaterialRes.Location = new Point(10, 488);
             this.lblMaterialRes.Name = "lblMaterialRes";
+            this.lblMaterialRes.Size = new Size(0, 16);
+            this.lblMaterialRes.TabIndex = 45;
             // 
             // ConstrStrengthControl
             // 
