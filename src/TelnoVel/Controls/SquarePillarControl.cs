@@ -660,6 +660,9 @@ namespace TelnoVel.Controls
                 float dpi = 115f;       // uprava zoomu grafu
                 try
                 {
+                    // Mono scales the screens to its wider fonts, so the on-screen chart can
+                    // be wider than the page's text: it starts no further left than the margin.
+                    printChartRect.X = Math.Max(printChartRect.X, ev.MarginBounds.X);
                     // A uprava zoomu grafu
                     if (ev.Graphics.PageUnit == GraphicsUnit.Display)
                     {
@@ -667,9 +670,15 @@ namespace TelnoVel.Controls
                         // The zoom is truncated to an integer. Example: a 600 dpi
                         // printer gives 600/115 = 5.2, so 5. Rectangle and line
                         // widths are multiplied only when the page unit is
-                        // Display.
-                        int zoomX = Math.Max(1, (int)(ev.Graphics.DpiX / dpi));
-                        int zoomY = Math.Max(1, (int)(ev.Graphics.DpiY / dpi));
+                        // Display. Below 115 dpi (a page drawn at screen resolution, as in
+                        // the print preview) the chart is scaled down by dpi/115 instead.
+                        int zoomX = (int)(ev.Graphics.DpiX / dpi);
+                        int zoomY = (int)(ev.Graphics.DpiY / dpi);
+                        if (zoomX == 0 || zoomY == 0)
+                        {
+                            ev.Graphics.ScaleTransform(ev.Graphics.DpiX / dpi, ev.Graphics.DpiY / dpi);
+                            zoomX = zoomY = 1;
+                        }
 
                         printChartRect.Width *= zoomX;
                         printChartRect.Height *= zoomY;
