@@ -359,15 +359,9 @@ namespace TelnoVel.Controls
                         pm.DrawNormal(col2 + 10, gTop, "Výpočet nebyl proveden.");
                     gTop = gTop1 + 120;
 
-                    // Graf: the chart's own proportions, scaled into what is left above the footer.
+                    // Graf: placed as in the square print, which PrintChart scales to the page.
                     if (HasResults)
-                    {
-                        float bottom = ev.MarginBounds.Bottom - 90;
-                        float w = chart.Width - 50;
-                        float h = chart.Height;
-                        float k = Math.Min(1f, (bottom - gTop) / h);
-                        SquarePillarControl.PrintChart(chart, ev, new Rectangle((int)(right - w * k - 20), (int)gTop, (int)(w * k), (int)(h * k)));
-                    }
+                        SquarePillarControl.PrintChart(chart, ev, new Rectangle((int)right - chart.Width - 32, (int)gTop + 115, chart.Width - 50, chart.Height));
                     gLeftMargin = gLeft - 40;
                     break;
                 default:
