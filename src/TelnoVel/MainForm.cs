@@ -300,6 +300,9 @@ namespace TelnoVel
             printDoc.DocumentName = tbxPrjName.Text;
             printDoc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
             printDoc.DefaultPageSettings.Margins = new Margins(35, 35, 50, 50);
+            // Mono's print dialog and preview leave their wrapped controllers on the document,
+            // which the next preview would keep and print with.
+            printDoc.PrintController = new StandardPrintController();
             return printDoc;
         }
 
@@ -309,8 +312,6 @@ namespace TelnoVel
             using (PrintDialog dlg = new PrintDialog())
             {
                 dlg.Document = GetPrintDocument();
-                // Mono's print preview leaves its own controller on the document.
-                printDoc.PrintController = new StandardPrintController();
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                     printDoc.Print();
             }

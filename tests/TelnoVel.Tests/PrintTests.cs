@@ -50,6 +50,58 @@ namespace TelnoVel.Tests
         }
 
         [Fact]
+        public void PreviewAfterPrintShowsPagesAndPrintsNothing()
+        {
+            using (MainForm mf = Dialogs.NewMainForm())
+            {
+                SquarePillarTests.NewProject(mf).Calculate();
+                PrintDocument doc = mf.GetPrintDocument();
+                // As Mono's print dialog, confirmed for Tisk, leaves the document.
+                doc.PrintController = new PrintControllerWithStatusDialog(new StandardPrintController());
+                List<bool> previewed = new List<bool>();
+                doc.PrintPage += (s, e) => previewed.Add(doc.PrintController.IsPreview);
+                ToolStripItem nahled = mf.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == "mnuNahled");
+                int ticks = 0;
+                using (Timer close = new Timer { Interval = 100 })
+                {
+                    // The preview prints its pages when first painted; it is closed after that.
+                    close.Tick += (s, e) =>
+                    {
+                        if (previewed.Count > 0 || ++ticks > 50)
+                            Application.OpenForms.OfType<PrintPreviewDialog>().ToList().ForEach(d => d.Close());
+                    };
+                    close.Start();
+                    Assert.Empty(Dialogs.Capture(nahled.PerformClick));
+                }
+                Assert.Equal(new[] { true, true }, previewed);
+            }
+        }
+
+        [Fact]
+        public void DiagramStaysInsideFrameAndAboveFooter()
+        {
+            using (MainForm mf = Dialogs.NewMainForm())
+            {
+                // A large window gives a large diagram on screen.
+                mf.Size = new Size(1280, 1000);
+                SquarePillarTests.NewProject(mf).Calculate();
+                mf.Cfg.Border = mf.Cfg.CmpFooter = "true";
+                using (Bitmap page = new Bitmap(827, 1169))
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    mf.Project.SetPrint(1, 1);
+                    mf.Project.PrintProject(mf.Cfg, new PrintPageEventArgs(g, new Rectangle(35, 50, 757, 1069), new Rectangle(0, 0, 827, 1169), new PageSettings()));
+                    // The frame's left line is whole, and the footer (from 80 above the bottom
+                    // margin) holds no line of the diagram's colours.
+                    Assert.All(Enumerable.Range(50, 1069), y => Assert.NotEqual(Color.White.ToArgb(), page.GetPixel(35, y).ToArgb()));
+                    Assert.All(Enumerable.Range(1039, 80), y => Assert.All(Enumerable.Range(36, 755),
+                        x => Assert.True(page.GetPixel(x, y).R == page.GetPixel(x, y).B, x + "," + y)));
+                }
+            }
+        }
+
+        [Fact]
         public void TooSmallPaperWarnsAndCancels()
         {
             using (MainForm mf = Dialogs.NewMainForm())

@@ -455,7 +455,7 @@ namespace TelnoVel.Controls
                             pm.DrawAll(gLeftMargin, gTop, "Pevnost v tahu", 100, "f", "FRP", 30, dtmpVal.ToString(), "MPa", "");
                             gTop += 20;
                             dtmpVal = _calc.tka.T_frp;
-                            pm.DrawAll(gLeftMargin, gTop, "Modul pružnosti", 100, "t", "FRP", 30, dtmpVal.ToString(), "mm", "");
+                            pm.DrawAll(gLeftMargin, gTop, "Tloušťka", 100, "t", "FRP", 30, dtmpVal.ToString(), "mm", "");
                             gTop += 20;
                             // IntValue.Value throws when the wrap count field is empty. This field
                             // is not among the ones Validate checks.
@@ -660,9 +660,9 @@ namespace TelnoVel.Controls
                 float dpi = 115f;       // uprava zoomu grafu
                 try
                 {
-                    // Mono scales the screens to its wider fonts, so the on-screen chart can
-                    // be wider than the page's text: it starts no further left than the margin.
-                    printChartRect.X = Math.Max(printChartRect.X, ev.MarginBounds.X);
+                    // Mono scales the screens to its wider fonts, so the on-screen chart can be
+                    // larger than the page's room: inside the frame and above the tallest footer.
+                    RectangleF page = ev.Graphics.VisibleClipBounds;
                     // A uprava zoomu grafu
                     if (ev.Graphics.PageUnit == GraphicsUnit.Display)
                     {
@@ -695,6 +695,13 @@ namespace TelnoVel.Controls
                         }
                     }
                     // Originalni hodnota cc cca 115
+                    // The chart is shrunk into that room, its proportions and right edge kept. The
+                    // room is carried through the zoom as the visible area of the page is.
+                    RectangleF zoomed = ev.Graphics.VisibleClipBounds;
+                    float roomLeft = zoomed.X + (ev.MarginBounds.Left + 10 - page.X) * zoomed.Width / page.Width;
+                    float roomBottom = zoomed.Y + (ev.MarginBounds.Bottom - 90 - page.Y) * zoomed.Height / page.Height;
+                    float fit = Math.Min(1f, Math.Min((printChartRect.Right - roomLeft) / printChartRect.Width, (roomBottom - printChartRect.Y) / printChartRect.Height));
+                    printChartRect = Rectangle.FromLTRB(printChartRect.Right - (int)(printChartRect.Width * fit), printChartRect.Y, printChartRect.Right, printChartRect.Y + (int)(printChartRect.Height * fit));
 
                     chart.Printing.PrintPaint(ev.Graphics, printChartRect);
                 }
