@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -11,20 +12,25 @@ namespace TelnoVel.Tests
     {
         /// <summary>
         /// Prints the project onto A4 bitmaps with the given margin bounds, page after page while
-        /// HasMorePages asks for one, and returns each page's event arguments.
+        /// HasMorePages asks for one, hands each printed page to the check if one is given and returns
+        /// each page's event arguments.
         /// </summary>
-        public static List<PrintPageEventArgs> Print(IProjectControl prj, Configs cfg, Rectangle marginBounds)
+        public static List<PrintPageEventArgs> Print(IProjectControl prj, Configs cfg, Rectangle marginBounds, Action<Bitmap> check = null)
         {
             List<PrintPageEventArgs> pages = new List<PrintPageEventArgs>();
             prj.SetPrint(1, prj.GetPrintPages(cfg));
             using (Bitmap page = new Bitmap(827, 1169))
-            using (Graphics g = Graphics.FromImage(page))
             {
                 do
                 {
-                    g.Clear(Color.White);
-                    pages.Add(new PrintPageEventArgs(g, marginBounds, new Rectangle(0, 0, 827, 1169), new PageSettings()));
-                    prj.PrintProject(cfg, pages.Last());
+                    // A fresh Graphics for each page, as the printing gives.
+                    using (Graphics g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        pages.Add(new PrintPageEventArgs(g, marginBounds, new Rectangle(0, 0, 827, 1169), new PageSettings()));
+                        prj.PrintProject(cfg, pages.Last());
+                    }
+                    check?.Invoke(page);
                 }
                 while (pages.Last().HasMorePages);
             }
@@ -86,18 +92,14 @@ namespace TelnoVel.Tests
                 mf.Size = new Size(1280, 1000);
                 SquarePillarTests.NewProject(mf).Calculate();
                 mf.Cfg.Border = mf.Cfg.CmpFooter = "true";
-                using (Bitmap page = new Bitmap(827, 1169))
-                using (Graphics g = Graphics.FromImage(page))
+                // On each page the frame's left line is whole, and the footer (from 80 above the
+                // bottom margin) holds no line of the diagram's colours.
+                Print(mf.Project, mf.Cfg, new Rectangle(35, 50, 757, 1069), page =>
                 {
-                    g.Clear(Color.White);
-                    mf.Project.SetPrint(1, 1);
-                    mf.Project.PrintProject(mf.Cfg, new PrintPageEventArgs(g, new Rectangle(35, 50, 757, 1069), new Rectangle(0, 0, 827, 1169), new PageSettings()));
-                    // The frame's left line is whole, and the footer (from 80 above the bottom
-                    // margin) holds no line of the diagram's colours.
                     Assert.All(Enumerable.Range(50, 1069), y => Assert.NotEqual(Color.White.ToArgb(), page.GetPixel(35, y).ToArgb()));
                     Assert.All(Enumerable.Range(1039, 80), y => Assert.All(Enumerable.Range(36, 755),
                         x => Assert.True(page.GetPixel(x, y).R == page.GetPixel(x, y).B, x + "," + y)));
-                }
+                });
             }
         }
 
