@@ -13,7 +13,7 @@ namespace TelnoVel
         public const double E_S = 200;
 
         public double d; //Priemer prierezu [mm]
-        public double H; //Vyska konstrukcie [mm]
+        public double H; //Vyska konstrukcie [m]
         public double n; //Pocet vrstiev
         public int S_Cnt; //Pocet prutou
         public double S_r; //Priemer vystuze [mm]
@@ -264,7 +264,7 @@ namespace TelnoVel
                             if (item.Xn > dyi2)
                                 Fsyx2 = Ai * E_S * -EPS_CD * ((item.Xn - dyi2) / item.Xn);
                             else
-                                Fsyx2 = Ai * E_S * Eps_s * ((dyi2 - item.Xn) / (Eps_nd - item.Xn));
+                                Fsyx2 = Ai * E_S * Eps_s * ((dyi2 - item.Xn) / (Eps_nd2 - item.Xn));
 
                     item.Fsy2.Add(j, Fsyx2);
                 }
@@ -421,7 +421,7 @@ namespace TelnoVel
             var Lambda_yd = Sa / (Sd / 1000.0);
 
             // If N_sd is zero, this eccentricity becomes infinite or NaN.
-            var S_yh = Math.Max(M_yh, M_yd) / Math.Abs(N_sd);
+            var S_yh = Math.Max(Math.Abs(M_yh), Math.Abs(M_yd)) / Math.Abs(N_sd);
 
             var e0_yh_total = Math.Max(Sa / E_S, Sa / (100.0 * Math.Sqrt(Sa))) * (Sa / 2.0);
 
@@ -441,7 +441,7 @@ namespace TelnoVel
             else
                 ly_k = 4;
 
-            var S_zh = Math.Max(M_zh, M_zd) / Math.Abs(N_sd);
+            var S_zh = Math.Max(Math.Abs(M_zh), Math.Abs(M_zd)) / Math.Abs(N_sd);
 
             var e0_zh_total = Math.Max(Sa / E_S, Sa / (100.0 * Math.Sqrt(Sa))) * (Sa / 2.0);
 
@@ -824,10 +824,10 @@ namespace TelnoVel
                     {
                         var temp = res - res2;
 
-                        // The search stops when a miss differs by less than 0.001 from the best
-                        // miss so far on the same side, and returns that input.
+                        // The search stops when a miss at a new input differs by less than 0.001
+                        // from the best miss so far on the same side, and returns that input.
                         var accur = Math.Abs(temp - resCrossMinLastAbs);
-                        if (accur < 0.001) //Dosáhlo se dostatečné přesnosti výpočtu
+                        if (accur < 0.001 && xx != xCrossMinLast) //Dosáhlo se dostatečné přesnosti výpočtu
                             return xx;
 
                         if (temp < resCrossMinLastAbs) //Uložení hodnoty vstupu
@@ -845,7 +845,7 @@ namespace TelnoVel
                         var temp = res2 - res;
 
                         var accur = Math.Abs(temp - resCrossMaxLastAbs);
-                        if (accur < 0.001) //Dosáhlo se dostatečné přesnosti výpočtu
+                        if (accur < 0.001 && xx != xCrossMaxLast) //Dosáhlo se dostatečné přesnosti výpočtu
                             return xx;
 
                         if (temp < resCrossMaxLastAbs) //Uložení hodnoty vstupu

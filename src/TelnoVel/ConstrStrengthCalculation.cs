@@ -184,7 +184,7 @@ namespace TelnoVel
 
 			// 1. rovnice rovnovahy medzni napjatostni stav 1
 			double RstT	= As1*OclTahFyd;									//napojteni sil
-			double RstP	= As2*OclTlakFyd/3;
+			double RstP	= As2*OclTlakFyd;
 			double RfrpT = Afrp*Eflim*Efrp; 
 			double RbP  = 0.85*Psi*BetFcd*b;
 			double pom = 0.45*d;											//napojteni polohy osy
@@ -297,7 +297,7 @@ namespace TelnoVel
 			EpsS1=(0.0035*(d-xM1))/xM1;
 
 			MRd0 = As1*OclTahFyd*(d-0.4*xM2);
-			MRd = As1*OclTahFyd*(d-0.4*xM1)+Afrp*Efrp*EpsF*(d-0.4*xM1);
+			MRd = As1*OclTahFyd*(d-0.4*xM1)+Afrp*Efrp*EpsF*(h-0.4*xM1);
 
 			// 2. rovnice rovnovahy medzni napjatostni stav 2
 			double sqrtfckfctm = Math.Sqrt(BetFck*BetFctm);

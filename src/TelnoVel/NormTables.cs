@@ -674,9 +674,7 @@ namespace TelnoVel
                 }
             };
 
-            // Widths fall from 400 to 150 at one thickness, 0.167, and the last row is zero. Order
-            // values here do not run 0 to n−1, so select rows by position or Name rather than by
-            // Order.
+            // Widths fall from 400 to 150 at one thickness, 0.167, and the last row is zero.
             TkaninaSizeList = new List<MaterialSize>()
             {
                 new MaterialSize
@@ -689,14 +687,14 @@ namespace TelnoVel
                 new MaterialSize
                 {
                     Name = "300 x 0,167",
-                    Order = 0,
+                    Order = 1,
                     Bf = 300,
                     Tf = (decimal)0.167
                 },
                 new MaterialSize
                 {
                     Name = "150 x 0,167",
-                    Order = 1,
+                    Order = 2,
                     Bf = 150,
                     Tf = (decimal)0.167
                 },

@@ -4,10 +4,9 @@ using System.Drawing;
 namespace TelnoVel
 {
     /// <summary>
-    /// Draws report text onto a Graphics it does not own; it creates fonts and a pen but never
-    /// disposes them.
+    /// Draws report text onto a Graphics it does not own; Dispose releases its fonts and pen.
     /// </summary>
-    public class PrintMan
+    public class PrintMan : IDisposable
     {
         Graphics g;
         Pen solid;
@@ -36,6 +35,11 @@ namespace TelnoVel
             this.smallFont = new Font("Arial", 7);
             this.ctext = new StringFormat();
             this.ctext.Alignment = StringAlignment.Center;
+        }
+        public void Dispose()
+        {
+            foreach (IDisposable d in new IDisposable[] { solid, bigFont, titleFont, normalFont, boldFont, symbolFont, timesFont, miniFont, smallFont, ctext })
+                d.Dispose();
         }
         public float GetNormalTextWidth(string txt)
         {

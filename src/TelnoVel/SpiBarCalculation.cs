@@ -193,6 +193,7 @@ namespace TelnoVel
         public void Calculate()
         {
             // построчное присваивание
+            this.m41 = 773.9130434782609;
             this.m25 = m24 * m14;
             this.m27 = K * Math.Pow(m25, 0.7) * Math.Pow(m15, 0.3);
             this.m28 = m27 / m12;
@@ -286,8 +287,7 @@ namespace TelnoVel
                 this.m35= 0;
             else
                 this.m35= Math.Round(m35, 2);
-            // m41 is a constructor constant that is rounded here in place, so a second Calculate
-            // uses 773.91 and not the full value.
+            // m41 is rounded here in place; Calculate sets its full value again at the start.
             if (double.IsNaN(m41))
                 this.m41= 0;
             else

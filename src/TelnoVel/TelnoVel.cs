@@ -488,7 +488,7 @@ namespace TelnoVel
       // x4 is the depth of the compressed zone under pure bending when only group 1 yields. It is
       // used to reduce the lever arm by 0.4*x4. fc_FRP_d or b equal to zero would throw
       // DivideByZeroException here.
-      decimal x4 = 0.125M * F_s1 / (1000 * b * ALFA * fc_FRP_d);
+      decimal x4 = 1.25M * F_s1 / (1000 * b * ALFA * fc_FRP_d);
       decimal m4 = Utils.Round(F_s1 * (d1d - 0.4M * x4), 1);
       body.Points.AddXY(m4, n4);
 
@@ -505,7 +505,7 @@ namespace TelnoVel
       body.Points.AddXY(Utils.Round(-F_s2 * z2, 1), n7);
 
       int n8 = 0;
-      decimal x8 = 0.125M * F_s2 / (1000 * b * ALFA * fc_FRP_d);
+      decimal x8 = 1.25M * F_s2 / (1000 * b * ALFA * fc_FRP_d);
       decimal m8 = Utils.Round(-F_s2 * (d2d - 0.4M * x8), 1);
       body.Points.AddXY(m8, n8);
 
@@ -532,7 +532,7 @@ namespace TelnoVel
       body085.Points.AddXY(m3_85, n3_85);
 
       int n4_85 = 0;
-      decimal x4_85 = 0.125M * F_s1 / (1000 * b * ALFA085 * fc_FRP_d);
+      decimal x4_85 = 1.25M * F_s1 / (1000 * b * ALFA085 * fc_FRP_d);
       decimal m4_85 = Utils.Round(F_s1 * (d1d - 0.4M * x4_85), 1);
       body085.Points.AddXY(m4_85, n4_85);
 
@@ -547,7 +547,7 @@ namespace TelnoVel
       body085.Points.AddXY(Utils.Round(-F_s2 * z2, 1), n7_85);
 
       int n8_85 = 0;
-      decimal x8_85 = 0.125M * F_s2 / (1000 * b * ALFA085 * fc_FRP_d);
+      decimal x8_85 = 1.25M * F_s2 / (1000 * b * ALFA085 * fc_FRP_d);
       decimal m8_85 = Utils.Round(-F_s2 * (d2d - 0.4M * x8_85), 1);
       body085.Points.AddXY(m8_85, n8_85);
 

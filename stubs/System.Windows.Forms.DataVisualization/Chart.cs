@@ -87,13 +87,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         /// <summary>
-        /// Reads settings written by Save. A seekable stream left at its end (as Save leaves it)
-        /// is read from the beginning.
+        /// Reads settings written by Save, from the stream's current position.
         /// </summary>
         public void Load(Stream stream)
         {
-            if (stream.CanSeek && stream.Position >= stream.Length)
-                stream.Position = 0;
             XElement root = XDocument.Load(stream).Root;
             int areaIndex = 0;
             foreach (XElement e in root.Elements("ChartArea"))

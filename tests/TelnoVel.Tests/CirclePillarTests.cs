@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -58,6 +59,38 @@ namespace TelnoVel.Tests
                 Assert.Equal("R 10 505", Dialogs.Find<SpecCombo>(opened, "cbxOcel").Text);
                 Assert.True(Dialogs.Find<SpecCheckBox>(opened, "chkTlacena").Checked);
                 Assert.False(opened.IsPrjModified());
+            }
+        }
+
+        /// <summary>
+        /// The diagram's points (moment, axial force) after calculating the screen's inputs.
+        /// </summary>
+        private static double[][] Points(CirclePillarControl ctrl, string series)
+        {
+            Assert.Empty(Dialogs.Capture(() => ctrl.Calculate()));
+            return Dialogs.Find<Chart>(ctrl, "chart").Series[series].Points.Select(p => new[] { p.XValue, p.YValues[0] }).ToArray();
+        }
+
+        [Fact]
+        public void OppositeBendingMatchesMirroredBarsAndMoments()
+        {
+            using (MainForm mf = Dialogs.NewMainForm())
+            {
+                CirclePillarControl ctrl = NewProject(mf);
+                // Five bars turned by 90° and by 270° are mirror images: the point bending the
+                // section one way (7) matches the other layout's point bending it the other way (3).
+                Dialogs.Fill(ctrl, "tbxSCnt", "5", "tbxAlfa0", "90");
+                double[][] turned90 = Points(ctrl, "Body");
+                Dialogs.Fill(ctrl, "tbxAlfa0", "270");
+                double[][] turned270 = Points(ctrl, "Body");
+                Assert.Equal(-turned270[3][0], turned90[7][0], 1);
+                Assert.Equal(turned270[3][1], turned90[7][1], 1);
+
+                // Moments of the other sign give a design moment of the same size (slender class 2).
+                Dialogs.Fill(ctrl, "tbxSCnt", "8", "tbxAlfa0", "0", "tbxMyh", "50", "tbxMyd", "80");
+                double my = Points(ctrl, "Vysledek")[0][0];
+                Dialogs.Fill(ctrl, "tbxMyh", "-50", "tbxMyd", "-80");
+                Assert.Equal(my, Math.Abs(Points(ctrl, "Vysledek")[0][0]));
             }
         }
 

@@ -37,7 +37,7 @@ namespace TelnoVel.Tests
                 Assert.Empty(Dialogs.Capture(() => ctrl.Calculate()));
                 string[] results = { "txtMRd0", "txtMRd", "txtMu", "txtEpsC", "txtEpsF", "lblZesRes", "txtVrdmax", "txtVrdc", "txtVrds", "lblSmykRes",
                                      "txtVrdf", "txtVrd", "lblMaterialRes" };
-                Assert.Equal(new[] { "210,74", "241,79", "232,29", "0,57", "4,57", "Lze konstrukci zesilovat", "546,75", "79,45", "88,51",
+                Assert.Equal(new[] { "210,74", "247,23", "232,29", "0,57", "4,57", "Lze konstrukci zesilovat", "546,75", "79,45", "88,51",
                                      "Je nutné navrhnout smykové zesílení", "70,00", "158,51", "Smyková únosnost po zesílení vyhovuje" },
                              Texts(ctrl, results));
 
@@ -49,7 +49,11 @@ namespace TelnoVel.Tests
                 Assert.False(opened.IsPrjModified());
                 Assert.Equal(new[] { "2 dole", "300 x 0,167", "400" }, Texts(opened, "cbxCount", "cbxMatSize", "tbxSf"));
                 Assert.Empty(Dialogs.Capture(() => opened.Calculate()));
-                Assert.Equal(new[] { "241,79", "158,51" }, Texts(opened, "txtMRd", "txtVrd"));
+                Assert.Equal(new[] { "247,23", "158,51" }, Texts(opened, "txtMRd", "txtVrd"));
+                // Compression bars take their whole force: x = (As1 - As2) fyd / (0,85 ψ fcd b), MRd0 = As1 fyd (d - 0,4 x).
+                Dialogs.Fill(opened, "tbxAs2Cnt", "2", "tbxAs2R", "16", "tbxD2", "40");
+                Assert.Empty(Dialogs.Capture(() => opened.Calculate()));
+                Assert.Equal("221,98", Texts(opened, "txtMRd0").Single());
             }
         }
 

@@ -33,6 +33,10 @@ namespace TelnoVel.Tests
                 Assert.Equal(-800, load.YValues[0]);
                 // The squash load of the α = 1,00 curve exceeds the α = 0,85 one.
                 Assert.True(chart.Series["Body"].Points[0].YValues[0] < chart.Series["Body085"].Points[0].YValues[0]);
+                // Pure bending (N = 0): the bars' F = 262,2 kN balance 0,8 x b α fc,FRP,d (26,46 MPa), so
+                // x = 1,25 F / (b α fc,FRP,d) = 41 mm (48 mm for α = 0,85) and M = F (0,354 m - 0,4 x).
+                Assert.Equal(0, chart.Series["Body"].Points[3].YValues[0]);
+                Assert.Equal(new[] { 88.5, 87.7 }, new[] { chart.Series["Body"].Points[3].XValue, chart.Series["Body085"].Points[3].XValue });
             }
         }
 

@@ -143,9 +143,10 @@ namespace TelnoVel.Controls
         /// </summary>
         public void SetOriginal(object val) {
             _setOriginal = true;
+            string text = Text;
             SelectedIndex = -1;
             if (val == DBNull.Value) Original = Default;
-            else if (val == null) { Original = Text; }
+            else if (val == null) { Original = text; }
             else Original = val.ToString();
             _setOriginal = false;
         }

@@ -438,9 +438,8 @@ namespace TelnoVel.Controls
             // The culture is read once, at construction. A culture change on the thread afterwards
             // is not picked up.
             CultureInfo _ci = Thread.CurrentThread.CurrentCulture;
-            // The currency separator is used, not NumberDecimalSeparator. The parsing through
-            // Convert and TryParse uses the current culture's number format.
-            decimalSeparator = _ci.NumberFormat.CurrencyDecimalSeparator;
+            // The parsing through Convert and TryParse uses the current culture's number format.
+            decimalSeparator = _ci.NumberFormat.NumberDecimalSeparator;
             negativeSign = _ci.NumberFormat.NegativeSign;
         }
 
@@ -471,7 +470,7 @@ namespace TelnoVel.Controls
                     decimal x = Convert.ToDecimal(txt);
                     // The value is rounded to DecimalPlaces and re-rendered with ToString. Text
                     // that fails to parse is returned unchanged.
-                    txt = Math.Round(x, _decimalPlaces).ToString();
+                    txt = Math.Round(x, _decimalPlaces, MidpointRounding.AwayFromZero).ToString();
                 }
                 catch { }
             }

@@ -318,6 +318,7 @@ namespace TelnoVel.Controls
 
                     // Cara
                     graph.DrawLine(p, left, gTop, right, gTop);
+                    pm.Dispose(); p.Dispose(); cFont.Dispose(); sf.Dispose();
 
                     // Must be set before the increment, because _prnPage still holds the page just
                     // drawn. The job ends after _prnEndPage.
@@ -711,6 +712,7 @@ namespace TelnoVel.Controls
                     // the PageUnit change does not leak into the rest of the page
                     // drawing.
                     ev.Graphics.Restore(state);
+                    ms.Position = 0;
                     chart.Serializer.Load(ms);
                 }
             }
