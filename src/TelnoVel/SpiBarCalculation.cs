@@ -7,6 +7,7 @@ namespace TelnoVel
         private double m18;
         private double m19;
         public double m41;
+        private const double M41 = 773.9130434782609;   // m41 before Calculate rounds it
         private double m48;
 
         public double h = 0;
@@ -96,7 +97,7 @@ namespace TelnoVel
             // построчное присваивание констант
             this.m18 = 1;
             this.m19 = 0.0035;
-            this.m41 = 773.9130434782609;
+            this.m41 = M41;
             this.m48 = 1;
         }
 
@@ -193,7 +194,7 @@ namespace TelnoVel
         public void Calculate()
         {
             // построчное присваивание
-            this.m41 = 773.9130434782609;
+            this.m41 = M41;
             this.m25 = m24 * m14;
             this.m27 = K * Math.Pow(m25, 0.7) * Math.Pow(m15, 0.3);
             this.m28 = m27 / m12;
