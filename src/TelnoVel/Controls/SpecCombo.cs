@@ -23,35 +23,7 @@ namespace TelnoVel.Controls
             this.BackColor = SystemColors.Window;
         }
 
-        private ModifyChangedEvent _modifyChanged;
-        public event ModifyChangedEvent OnModifyChanged {            
-            add {
-                // The handler list is swapped with a compare-exchange loop. If another thread
-                // changed it between the read and the exchange, the loop retries with the newer
-                // list, so no subscription is lost.
-                ModifyChangedEvent currentHandler = _modifyChanged;
-                while (true) {
-                    ModifyChangedEvent expectedHandler = currentHandler;
-                    ModifyChangedEvent value2 = (ModifyChangedEvent)Delegate.Combine(expectedHandler, value);
-                    currentHandler = System.Threading.Interlocked.CompareExchange<ModifyChangedEvent>(ref _modifyChanged, value2, expectedHandler);
-                    if ((object)currentHandler == (object)expectedHandler) {
-                        return;
-                    }
-                }
-            }
-            remove {
-                ModifyChangedEvent currentHandler = _modifyChanged;
-                while (true) {
-                    ModifyChangedEvent expectedHandler = currentHandler;
-                    ModifyChangedEvent value2 = (ModifyChangedEvent)Delegate.Remove(expectedHandler, value);
-                    currentHandler = System.Threading.Interlocked.CompareExchange<ModifyChangedEvent>(ref _modifyChanged, value2, expectedHandler);
-                    if ((object)currentHandler == (object)expectedHandler) {
-                        return;
-                    }
-                }
-            }
-
-        }
+        public event ModifyChangedEvent OnModifyChanged;
         
         [DefaultValue(true)]
         [Browsable(true)]     
@@ -126,8 +98,8 @@ namespace TelnoVel.Controls
                 bool newMod = _originalText != Text;
                 if (_modify != newMod) {
                     _modify = newMod;
-                    if (_modifyChanged != null) {
-                        _modifyChanged(this, new EventArgs());
+                    if (OnModifyChanged != null) {
+                        OnModifyChanged(this, new EventArgs());
                     }
                 }
             }
