@@ -76,8 +76,8 @@ namespace TelnoVel
                 {
                     Name = "C 12/15",
                     Order = 0,
-                    Fctk05 = (decimal)1.1,
-                    Fctm = (decimal)1.6,
+                    Fctk05 = 1.1M,
+                    Fctm = 1.6M,
                     Eb = 26,
                     Fck = 12
                 },
@@ -85,17 +85,17 @@ namespace TelnoVel
                 {
                     Name = "C 16/20",
                     Order = 1,
-                    Fctk05 = (decimal)1.3,
-                    Fctm = (decimal)1.9,
-                    Eb = (decimal)27.5,
+                    Fctk05 = 1.3M,
+                    Fctm = 1.9M,
+                    Eb = 27.5M,
                     Fck = 16
                 },
                 new Beton
                 {
                     Name = "C 20/25",
                     Order = 2,
-                    Fctk05 = (decimal)1.5,
-                    Fctm = (decimal)2.2,
+                    Fctk05 = 1.5M,
+                    Fctm = 2.2M,
                     Eb = 29,
                     Fck = 20
                 },
@@ -103,17 +103,17 @@ namespace TelnoVel
                 {
                     Name = "C 25/30",
                     Order = 3,
-                    Fctk05 = (decimal)1.8,
-                    Fctm = (decimal)2.6,
-                    Eb = (decimal)30.5,
+                    Fctk05 = 1.8M,
+                    Fctm = 2.6M,
+                    Eb = 30.5M,
                     Fck = 25
                 },
                 new Beton
                 {
                     Name = "C 30/37",
                     Order = 4,
-                    Fctk05 = (decimal)2,
-                    Fctm = (decimal)2.9,
+                    Fctk05 = 2M,
+                    Fctm = 2.9M,
                     Eb = 32,
                     Fck = 30
                 },
@@ -121,17 +121,17 @@ namespace TelnoVel
                 {
                     Name = "C 35/45",
                     Order = 5,
-                    Fctk05 = (decimal)2.2,
-                    Fctm = (decimal)3.2,
-                    Eb = (decimal)33.5,
+                    Fctk05 = 2.2M,
+                    Fctm = 3.2M,
+                    Eb = 33.5M,
                     Fck = 35
                 },
                 new Beton
                 {
                     Name = "C 40/50",
                     Order = 6,
-                    Fctk05 = (decimal)2.5,
-                    Fctm = (decimal)3.5,
+                    Fctk05 = 2.5M,
+                    Fctm = 3.5M,
                     Eb = 35,
                     Fck = 40
                 },
@@ -139,8 +139,8 @@ namespace TelnoVel
                 {
                     Name = "C 45/55",
                     Order = 7,
-                    Fctk05 = (decimal)2.7,
-                    Fctm = (decimal)3.8,
+                    Fctk05 = 2.7M,
+                    Fctm = 3.8M,
                     Eb = 36,
                     Fck = 45
                 },
@@ -148,8 +148,8 @@ namespace TelnoVel
                 {
                     Name = "C 50/60",
                     Order = 8,
-                    Fctk05 = (decimal)2.9,
-                    Fctm = (decimal)4.1,
+                    Fctk05 = 2.9M,
+                    Fctm = 4.1M,
                     Eb = 37,
                     Fck = 50
                 }
@@ -163,8 +163,8 @@ namespace TelnoVel
                 {
                     Name = "C 12/15",
                     Order = 0,
-                    Fctk05 = (decimal)1.1,
-                    Fctm = (decimal)1.6,
+                    Fctk05 = 1.1M,
+                    Fctm = 1.6M,
                     Eb = 26,
                     Fck = 12
                 },
@@ -172,17 +172,17 @@ namespace TelnoVel
                 {
                     Name = "C 16/20",
                     Order = 1,
-                    Fctk05 = (decimal)1.3,
-                    Fctm = (decimal)1.9,
-                    Eb = (decimal)27.5,
+                    Fctk05 = 1.3M,
+                    Fctm = 1.9M,
+                    Eb = 27.5M,
                     Fck = 16
                 },
                 new Beton
                 {
                     Name = "C 20/25",
                     Order = 2,
-                    Fctk05 = (decimal)1.5,
-                    Fctm = (decimal)2.2,
+                    Fctk05 = 1.5M,
+                    Fctm = 2.2M,
                     Eb = 29,
                     Fck = 20
                 },
@@ -190,17 +190,17 @@ namespace TelnoVel
                 {
                     Name = "C 25/30",
                     Order = 3,
-                    Fctk05 = (decimal)1.8,
-                    Fctm = (decimal)2.6,
-                    Eb = (decimal)30.5,
+                    Fctk05 = 1.8M,
+                    Fctm = 2.6M,
+                    Eb = 30.5M,
                     Fck = 25
                 },
                 new Beton
                 {
                     Name = "C 30/37",
                     Order = 4,
-                    Fctk05 = (decimal)2,
-                    Fctm = (decimal)2.9,
+                    Fctk05 = 2M,
+                    Fctm = 2.9M,
                     Eb = 32,
                     Fck = 30
                 },
@@ -208,17 +208,17 @@ namespace TelnoVel
                 {
                     Name = "C 35/45",
                     Order = 5,
-                    Fctk05 = (decimal)2.2,
-                    Fctm = (decimal)3.2,
-                    Eb = (decimal)33.5,
+                    Fctk05 = 2.2M,
+                    Fctm = 3.2M,
+                    Eb = 33.5M,
                     Fck = 35
                 },
                 new Beton
                 {
                     Name = "C 40/50",
                     Order = 6,
-                    Fctk05 = (decimal)2.5,
-                    Fctm = (decimal)3.5,
+                    Fctk05 = 2.5M,
+                    Fctm = 3.5M,
                     Eb = 35,
                     Fck = 40
                 },
@@ -226,8 +226,8 @@ namespace TelnoVel
                 {
                     Name = "C 45/55",
                     Order = 7,
-                    Fctk05 = (decimal)2.7,
-                    Fctm = (decimal)3.8,
+                    Fctk05 = 2.7M,
+                    Fctm = 3.8M,
                     Eb = 36,
                     Fck = 45
                 },
@@ -235,8 +235,8 @@ namespace TelnoVel
                 {
                     Name = "C 50/60",
                     Order = 8,
-                    Fctk05 = (decimal)2.9,
-                    Fctm = (decimal)4.1,
+                    Fctk05 = 2.9M,
+                    Fctm = 4.1M,
                     Eb = 37,
                     Fck = 50
                 },
@@ -352,7 +352,7 @@ namespace TelnoVel
                     Efu = 230,
                     Epsfu = 0,
                     F_frp = 4300,
-                    T_frp = (decimal) 0.167
+                    T_frp = 0.167M
                 },
                 new Tkanina
                 {
@@ -374,21 +374,21 @@ namespace TelnoVel
                     Name = "120 x 1,4",
                     Order = 0,
                     Bf = 120,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "80 x 1,4",
                     Order = 1,
                     Bf = 80,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "50 x 1,4",
                     Order = 2,
                     Bf = 50,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
@@ -407,35 +407,35 @@ namespace TelnoVel
                     Name = "120 x 1,4",
                     Order = 0,
                     Bf = 120,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "100 x 1,4",
                     Order = 1,
                     Bf = 100,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "80 x 1,4",
                     Order = 2,
                     Bf = 80,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "60 x 1,4",
                     Order = 3,
                     Bf = 60,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
                     Name = "50 x 1,4",
                     Order = 4,
                     Bf = 50,
-                    Tf = (decimal)1.4
+                    Tf = 1.4M
                 },
                 new MaterialSize
                 {
@@ -547,7 +547,7 @@ namespace TelnoVel
                     Name = "Carbo Lamela - typ S",
                     Order = 0,
                     Ef = 170,
-                    Eflim = (decimal)8.5,
+                    Eflim = 8.5M,
                     Kind = "L",
                     Typ = "S"
                 },
@@ -556,7 +556,7 @@ namespace TelnoVel
                     Name = "Carbo Lamela - typ M",
                     Order = 1,
                     Ef = 210,
-                    Eflim = (decimal)7.5,
+                    Eflim = 7.5M,
                     Kind = "L",
                     Typ = "M"
                 },
@@ -565,7 +565,7 @@ namespace TelnoVel
                     Name = "Carbo Lamela - typ H",
                     Order = 2,
                     Ef = 300,
-                    Eflim = (decimal)6.5,
+                    Eflim = 6.5M,
                     Kind = "L",
                     Typ = "H"
                 },
@@ -574,7 +574,7 @@ namespace TelnoVel
                     Name = "CarboBar tyče",
                     Order = 3,
                     Ef = 170,
-                    Eflim = (decimal)7,
+                    Eflim = 7M,
                     Kind = "T",
                     Typ = "T"
                 },
@@ -583,7 +583,7 @@ namespace TelnoVel
                     Name = "SpiBar tyče",
                     Order = 4,
                     Ef = 200,
-                    Eflim = (decimal) 2,
+                    Eflim = 2M,
                     Kind = "T",
                     Typ = "P"
                 },
@@ -682,21 +682,21 @@ namespace TelnoVel
                     Name = "400 x 0,167",
                     Order = 0,
                     Bf = 400,
-                    Tf = (decimal)0.167
+                    Tf = 0.167M
                 },
                 new MaterialSize
                 {
                     Name = "300 x 0,167",
                     Order = 1,
                     Bf = 300,
-                    Tf = (decimal)0.167
+                    Tf = 0.167M
                 },
                 new MaterialSize
                 {
                     Name = "150 x 0,167",
                     Order = 2,
                     Bf = 150,
-                    Tf = (decimal)0.167
+                    Tf = 0.167M
                 },
                 new MaterialSize
                 {
@@ -776,25 +776,25 @@ namespace TelnoVel
                 {
                     Name = "vazáková",
                     Order = 0,
-                    K = (decimal) 0.55
+                    K = 0.55M
                 },
                 new Vazba
                 {
                     Name = "křížová",
                     Order = 1,
-                    K = (decimal) 0.44
+                    K = 0.44M
                 },
                 new Vazba
                 {
                     Name = "polokřížová",
                     Order = 2,
-                    K = (decimal) 0.44
+                    K = 0.44M
                 },
                 new Vazba
                 {
                     Name = "polská",
                     Order = 3,
-                    K = (decimal) 0.44
+                    K = 0.44M
                 }
             };
         }

@@ -469,19 +469,19 @@ namespace TelnoVel
       decimal nSd = -N_sd;
 
       // Body diagramu pro ALFA (x = M, y = N)
-      decimal n1 = Utils.Round(-(b * h * ALFA * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s) * (decimal)1e3, 1);
-      decimal m1 = Utils.Round((A_s2 * z2 - A_s1 * z1) * Psi_s / (decimal)1e3, 1);
+      decimal n1 = Utils.Round(-(b * h * ALFA * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s) * 1e3M, 1);
+      decimal m1 = Utils.Round((A_s2 * z2 - A_s1 * z1) * Psi_s / 1e3M, 1);
       // y0d is the axial force with 0.8 of the section depth in compression. It is stored for
       // other code and is not plotted.
-      y0d = Utils.Round((-(0.8M * b * h * ALFA * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s)) * (decimal)1e3, 1);
+      y0d = Utils.Round((-(0.8M * b * h * ALFA * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s)) * 1e3M, 1);
       body.Points.AddXY(m1, n1);
 
-      decimal n2 = Utils.Round(-(0.8M * b * d1d * ALFA * fc_FRP_d * (decimal)1e3 + F_s2), 1);
-      decimal m2 = Utils.Round(0.8M * b * d1d * ALFA * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * d1d) + F_s2 * z2, 1);
+      decimal n2 = Utils.Round(-(0.8M * b * d1d * ALFA * fc_FRP_d * 1e3M + F_s2), 1);
+      decimal m2 = Utils.Round(0.8M * b * d1d * ALFA * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * d1d) + F_s2 * z2, 1);
       body.Points.AddXY(m2, n2);
 
-      decimal n3 = Utils.Round(-(0.8M * Eps_lim * b * d1d * ALFA * fc_FRP_d * (decimal)1e3 + Delta_F_s), 1);
-      decimal m3 = Utils.Round(0.8M * Eps_lim * b * d1d * ALFA * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * Eps_lim * d1d) + F_s2 * z2 + F_s1 * z1, 1);
+      decimal n3 = Utils.Round(-(0.8M * Eps_lim * b * d1d * ALFA * fc_FRP_d * 1e3M + Delta_F_s), 1);
+      decimal m3 = Utils.Round(0.8M * Eps_lim * b * d1d * ALFA * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * Eps_lim * d1d) + F_s2 * z2 + F_s1 * z1, 1);
       body.Points.AddXY(m3, n3);
 
       int n4 = 0;
@@ -509,26 +509,26 @@ namespace TelnoVel
       decimal m8 = Utils.Round(-F_s2 * (d2d - 0.4M * x8), 1);
       body.Points.AddXY(m8, n8);
 
-      decimal n9 = Utils.Round(-(0.8M * Eps_lim * b * d2d * ALFA * fc_FRP_d * (decimal)1e3 - Delta_F_s), 1);
-      decimal m9 = Utils.Round(-0.8M * Eps_lim * b * d2d * ALFA * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * Eps_lim * d2d) - F_s2 * z2 - F_s1 * z1, 1);
+      decimal n9 = Utils.Round(-(0.8M * Eps_lim * b * d2d * ALFA * fc_FRP_d * 1e3M - Delta_F_s), 1);
+      decimal m9 = Utils.Round(-0.8M * Eps_lim * b * d2d * ALFA * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * Eps_lim * d2d) - F_s2 * z2 - F_s1 * z1, 1);
       body.Points.AddXY(m9, n9);
 
-      decimal n10 = Utils.Round(-(0.8M * b * d2d * ALFA * fc_FRP_d * (decimal)1e3 + F_s1), 1);
-      decimal m10 = Utils.Round(-0.8M * b * d2d * ALFA * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * d2d) - F_s1 * z1, 1);
+      decimal n10 = Utils.Round(-(0.8M * b * d2d * ALFA * fc_FRP_d * 1e3M + F_s1), 1);
+      decimal m10 = Utils.Round(-0.8M * b * d2d * ALFA * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * d2d) - F_s1 * z1, 1);
       body.Points.AddXY(m10, n10);
 
       // Body diagramu pro ALFA085 (x = M, y = N)
-      decimal n1_85 = Utils.Round(-(b * h * ALFA085 * fc_FRP_d + (A_s1 + A_s2) * (decimal)1e-6 * Psi_s) * 1e3M, 1);
-      decimal m1_85 = Utils.Round((A_s2 * z2 - A_s1 * z1) * Psi_s / (decimal)1e3, 1);
-      y0d_85 = Utils.Round((-(0.8M * b * h * ALFA085 * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s)) * (decimal)1e3, 1);
+      decimal n1_85 = Utils.Round(-(b * h * ALFA085 * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s) * 1e3M, 1);
+      decimal m1_85 = Utils.Round((A_s2 * z2 - A_s1 * z1) * Psi_s / 1e3M, 1);
+      y0d_85 = Utils.Round((-(0.8M * b * h * ALFA085 * fc_FRP_d + (A_s1 + A_s2) * 1e-6M * Psi_s)) * 1e3M, 1);
       body085.Points.AddXY(m1_85, n1_85);
 
-      decimal n2_85 = Utils.Round(-(0.8M * b * d1d * ALFA085 * fc_FRP_d * (decimal)1e3 + F_s2), 1);
-      decimal m2_85 = Utils.Round(0.8M * b * d1d * ALFA085 * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * d1d) + F_s2 * z2, 1);
+      decimal n2_85 = Utils.Round(-(0.8M * b * d1d * ALFA085 * fc_FRP_d * 1e3M + F_s2), 1);
+      decimal m2_85 = Utils.Round(0.8M * b * d1d * ALFA085 * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * d1d) + F_s2 * z2, 1);
       body085.Points.AddXY(m2_85, n2_85);
 
-      decimal n3_85 = Utils.Round(-(0.8M * Eps_lim * b * d1d * ALFA085 * fc_FRP_d * (decimal)1e3 + Delta_F_s), 1);
-      decimal m3_85 = Utils.Round(0.8M * Eps_lim * b * d1d * ALFA085 * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * Eps_lim * d1d) + F_s2 * z2 + F_s1 * z1, 1);
+      decimal n3_85 = Utils.Round(-(0.8M * Eps_lim * b * d1d * ALFA085 * fc_FRP_d * 1e3M + Delta_F_s), 1);
+      decimal m3_85 = Utils.Round(0.8M * Eps_lim * b * d1d * ALFA085 * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * Eps_lim * d1d) + F_s2 * z2 + F_s1 * z1, 1);
       body085.Points.AddXY(m3_85, n3_85);
 
       int n4_85 = 0;
@@ -551,12 +551,12 @@ namespace TelnoVel
       decimal m8_85 = Utils.Round(-F_s2 * (d2d - 0.4M * x8_85), 1);
       body085.Points.AddXY(m8_85, n8_85);
 
-      decimal n9_85 = Utils.Round(-(0.8M * Eps_lim * b * d2d * ALFA085 * fc_FRP_d * (decimal)1e3 - Delta_F_s), 1);
-      decimal m9_85 = Utils.Round(-0.8M * Eps_lim * b * d2d * ALFA085 * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * Eps_lim * d2d) - F_s2 * z2 - F_s1 * z1, 1);
+      decimal n9_85 = Utils.Round(-(0.8M * Eps_lim * b * d2d * ALFA085 * fc_FRP_d * 1e3M - Delta_F_s), 1);
+      decimal m9_85 = Utils.Round(-0.8M * Eps_lim * b * d2d * ALFA085 * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * Eps_lim * d2d) - F_s2 * z2 - F_s1 * z1, 1);
       body085.Points.AddXY(m9_85, n9_85);
 
-      decimal n10_85 = Utils.Round(-(0.8M * b * d2d * ALFA085 * fc_FRP_d * (decimal)1e3 + F_s1), 1);
-      decimal m10_85 = Utils.Round(-0.8M * b * d2d * ALFA085 * fc_FRP_d * (decimal)1e3 * (0.5M * h - 0.4M * d2d) - F_s1 * z1, 1);
+      decimal n10_85 = Utils.Round(-(0.8M * b * d2d * ALFA085 * fc_FRP_d * 1e3M + F_s1), 1);
+      decimal m10_85 = Utils.Round(-0.8M * b * d2d * ALFA085 * fc_FRP_d * 1e3M * (0.5M * h - 0.4M * d2d) - F_s1 * z1, 1);
       body085.Points.AddXY(m10_85, n10_85);
 
       // Bod poslední - stejný jako první
