@@ -95,7 +95,7 @@ namespace TelnoVel
             Psi_x = (double)tka.F_frp * (double)tka.T_frp * n / (r * 1.75);
             fc_FRP_k = (double)beton.Fck + 4.0 * Psi_x;
             fc_FRP_d = fc_FRP_k / 1.5;
-            // S_Cnt must be positive. With zero bars, Values1 stays empty and the Max calls below
+            // S_Cnt must be positive. With zero bars, BarItems stays empty and the Max calls below
             // throw InvalidOperationException.
             Alfa = 360.0 / S_Cnt;
             
@@ -113,8 +113,8 @@ namespace TelnoVel
             // covering the whole section.
             var precision = d / 100000.0;
 
-            SortedList<int, CircleItem1> Values1 = new SortedList<int, CircleItem1>();
-            SortedList<int, CircleIterItem> Values2 = new SortedList<int, CircleIterItem>();
+            SortedList<int, CircleBarItem> BarItems = new SortedList<int, CircleBarItem>();
+            SortedList<int, CircleIterItem> IterItems = new SortedList<int, CircleIterItem>();
 
             var Iter = 101;
             CircleIterItem Last = null;
@@ -122,7 +122,7 @@ namespace TelnoVel
             #region Ai1
             for (int i = 0; i < S_Cnt; i++)
             {
-                CircleItem1 item = new CircleItem1();
+                CircleBarItem item = new CircleBarItem();
 
                 // Bar coordinates are rounded to 0.01 m. The Dyi values derived from them, and the
                 // exact comparisons against Xn below, depend on this rounding.
@@ -140,7 +140,7 @@ namespace TelnoVel
                 item.Dzi = d / 2000.0 - item.Yi;
                 item.Dzi2 = d / 1000.0 - item.Dzi;
 
-                Values1.Add(i, item);
+                BarItems.Add(i, item);
             }
             #endregion
 
@@ -151,8 +151,8 @@ namespace TelnoVel
 
             double min_dyi, max_dyi, min_dyi2, max_dyi2, min_dzi, max_dzi, min_dzi2, max_dzi2;
 
-            max_dyi = (Values1.Values.Max(v => v.Dyi)) * 1000;
-            min_dyi = (Values1.Values.Min(v => v.Dyi));
+            max_dyi = (BarItems.Values.Max(v => v.Dyi)) * 1000;
+            min_dyi = (BarItems.Values.Min(v => v.Dyi));
 
             // A non-positive minimum is replaced by d before it is scaled by 1000, so this bound
             // never ends up zero or negative.
@@ -162,8 +162,8 @@ namespace TelnoVel
             min_dyi = min_dyi * 1000;
 
 
-            max_dyi2 = (Values1.Values.Max(v => v.Dyi2)) * 1000;
-            min_dyi2 = (Values1.Values.Min(v => v.Dyi2));
+            max_dyi2 = (BarItems.Values.Max(v => v.Dyi2)) * 1000;
+            min_dyi2 = (BarItems.Values.Min(v => v.Dyi2));
 
             if (min_dyi2 <= 0)
                 min_dyi2 = d;
@@ -171,8 +171,8 @@ namespace TelnoVel
             min_dyi2 = min_dyi2 * 1000;
 
 
-            max_dzi = (Values1.Values.Max(v => v.Dzi)) * 1000;
-            min_dzi = (Values1.Values.Min(v => v.Dzi));
+            max_dzi = (BarItems.Values.Max(v => v.Dzi)) * 1000;
+            min_dzi = (BarItems.Values.Min(v => v.Dzi));
 
             if (min_dzi <= 0)
                 min_dzi = d;
@@ -180,8 +180,8 @@ namespace TelnoVel
             min_dzi = min_dzi * 1000;
 
 
-            max_dzi2 = (Values1.Values.Max(v => v.Dzi2)) * 1000;
-            min_dzi2 = (Values1.Values.Min(v => v.Dzi2));
+            max_dzi2 = (BarItems.Values.Max(v => v.Dzi2)) * 1000;
+            min_dzi2 = (BarItems.Values.Min(v => v.Dzi2));
 
             if (min_dzi2 <= 0)
                 min_dzi2 = d;
@@ -239,7 +239,7 @@ namespace TelnoVel
                 {
                     double Fsyx = 0;
 
-                    var dyi = Values1[j].Dyi;
+                    var dyi = BarItems[j].Dyi;
 
                     // A bar lying exactly on the neutral axis, or at zero depth, gets no force.
                     // Bars above Xn are in compression, with a negative force scaled from EPS_CD.
@@ -257,7 +257,7 @@ namespace TelnoVel
 
                     double Fsyx2 = 0;
 
-                    var dyi2 = Values1[j].Dyi2;
+                    var dyi2 = BarItems[j].Dyi2;
 
                     if (item.Xn != dyi2)
                         if (dyi2 != 0)
@@ -271,7 +271,7 @@ namespace TelnoVel
 
                 Last = item;
 
-                Values2.Add(i, item);
+                IterItems.Add(i, item);
             }
 
             // This pass must follow the first loop, because it sums every Acn and reads Last from
@@ -279,10 +279,10 @@ namespace TelnoVel
             // Xn decreases.
             for (int i = 0; i < Iter; i++)
             {
-                var item = Values2[i];
+                var item = IterItems[i];
 
                 if (i == 0)
-                    item.Act = item.Act2 = Values2.Values.Sum(v => v.Acn);
+                    item.Act = item.Act2 = IterItems.Values.Sum(v => v.Acn);
                 else
                 {
                     item.Act = Last.Act - item.Acn;
@@ -329,27 +329,27 @@ namespace TelnoVel
             // The chosen neutral-axis depth is the step where the axial sum is nearest zero, which
             // is the pure-bending balance. When two steps tie, FirstOrDefault returns the one with
             // the larger Xn. The list always has 101 items, so it is never empty.
-            var R_Alfa100T = Values2.Values.Min(v => v.Alfa100T_Abs);
-            var R_Alfa085T = Values2.Values.Min(v => v.Alfa085T_Abs);
-            var R_Alfa100N = Values2.Values.Min(v => v.Alfa100N_Abs);
-            var R_Alfa085N = Values2.Values.Min(v => v.Alfa085N_Abs);
+            var R_Alfa100T = IterItems.Values.Min(v => v.Alfa100T_Abs);
+            var R_Alfa085T = IterItems.Values.Min(v => v.Alfa085T_Abs);
+            var R_Alfa100N = IterItems.Values.Min(v => v.Alfa100N_Abs);
+            var R_Alfa085N = IterItems.Values.Min(v => v.Alfa085N_Abs);
 
-            var x_Alfa100T = Values2.Values.FirstOrDefault(v => v.Alfa100T_Abs == R_Alfa100T).Xn;
-            var x_Alfa085T = Values2.Values.FirstOrDefault(v => v.Alfa085T_Abs == R_Alfa085T).Xn;
-            var x_Alfa100N = Values2.Values.FirstOrDefault(v => v.Alfa100N_Abs == R_Alfa100N).Xn;
-            var x_Alfa085N = Values2.Values.FirstOrDefault(v => v.Alfa085N_Abs == R_Alfa085N).Xn;
+            var x_Alfa100T = IterItems.Values.FirstOrDefault(v => v.Alfa100T_Abs == R_Alfa100T).Xn;
+            var x_Alfa085T = IterItems.Values.FirstOrDefault(v => v.Alfa085T_Abs == R_Alfa085T).Xn;
+            var x_Alfa100N = IterItems.Values.FirstOrDefault(v => v.Alfa100N_Abs == R_Alfa100N).Xn;
+            var x_Alfa085N = IterItems.Values.FirstOrDefault(v => v.Alfa085N_Abs == R_Alfa085N).Xn;
 
-            var R2_Alfa100T = Values2.Values.Min(v => v.Alfa100T_Abs2);
-            var R2_Alfa085T = Values2.Values.Min(v => v.Alfa085T_Abs2);
-            var R2_Alfa100N = Values2.Values.Min(v => v.Alfa100N_Abs2);
-            var R2_Alfa085N = Values2.Values.Min(v => v.Alfa085N_Abs2);
+            var R2_Alfa100T = IterItems.Values.Min(v => v.Alfa100T_Abs2);
+            var R2_Alfa085T = IterItems.Values.Min(v => v.Alfa085T_Abs2);
+            var R2_Alfa100N = IterItems.Values.Min(v => v.Alfa100N_Abs2);
+            var R2_Alfa085N = IterItems.Values.Min(v => v.Alfa085N_Abs2);
 
-            var x2_Alfa100T = Values2.Values.FirstOrDefault(v => v.Alfa100T_Abs2 == R2_Alfa100T).Xn;
-            var x2_Alfa085T = Values2.Values.FirstOrDefault(v => v.Alfa085T_Abs2 == R2_Alfa085T).Xn;
-            var x2_Alfa100N = Values2.Values.FirstOrDefault(v => v.Alfa100N_Abs2 == R2_Alfa100N).Xn;
-            var x2_Alfa085N = Values2.Values.FirstOrDefault(v => v.Alfa085N_Abs2 == R2_Alfa085N).Xn;
+            var x2_Alfa100T = IterItems.Values.FirstOrDefault(v => v.Alfa100T_Abs2 == R2_Alfa100T).Xn;
+            var x2_Alfa085T = IterItems.Values.FirstOrDefault(v => v.Alfa085T_Abs2 == R2_Alfa085T).Xn;
+            var x2_Alfa100N = IterItems.Values.FirstOrDefault(v => v.Alfa100N_Abs2 == R2_Alfa100N).Xn;
+            var x2_Alfa085N = IterItems.Values.FirstOrDefault(v => v.Alfa085N_Abs2 == R2_Alfa085N).Xn;
 
-            SortedList<int, CircleSearchItem> Temp = new SortedList<int, CircleSearchItem>();
+            SortedList<int, CircleSearchItem> SearchItems = new SortedList<int, CircleSearchItem>();
 
             for (int i = 0; i < S_Cnt; i++)
             {
@@ -357,22 +357,22 @@ namespace TelnoVel
                 
                 // Exact double equality is reliable here because x_Alfa100T and the others were
                 // read from these same items.
-                item.FcyAlfa100T = Values2.Values.FirstOrDefault(v => v.Xn == x_Alfa100T).Fsy[i];
-                item.FcyAlfa085T = Values2.Values.FirstOrDefault(v => v.Xn == x_Alfa085T).Fsy[i];
-                item.FcyAlfa100N = Values2.Values.FirstOrDefault(v => v.Xn == x_Alfa100N).Fsy[i];
-                item.FcyAlfa085N = Values2.Values.FirstOrDefault(v => v.Xn == x_Alfa085N).Fsy[i];
+                item.FcyAlfa100T = IterItems.Values.FirstOrDefault(v => v.Xn == x_Alfa100T).Fsy[i];
+                item.FcyAlfa085T = IterItems.Values.FirstOrDefault(v => v.Xn == x_Alfa085T).Fsy[i];
+                item.FcyAlfa100N = IterItems.Values.FirstOrDefault(v => v.Xn == x_Alfa100N).Fsy[i];
+                item.FcyAlfa085N = IterItems.Values.FirstOrDefault(v => v.Xn == x_Alfa085N).Fsy[i];
 
-                item.Fcy2Alfa100T = Values2.Values.FirstOrDefault(v => v.Xn == x2_Alfa100T).Fsy2[i];
-                item.Fcy2Alfa085T = Values2.Values.FirstOrDefault(v => v.Xn == x2_Alfa085T).Fsy2[i];
-                item.Fcy2Alfa100N = Values2.Values.FirstOrDefault(v => v.Xn == x2_Alfa100N).Fsy2[i];
-                item.Fcy2Alfa085N = Values2.Values.FirstOrDefault(v => v.Xn == x2_Alfa085N).Fsy2[i];
+                item.Fcy2Alfa100T = IterItems.Values.FirstOrDefault(v => v.Xn == x2_Alfa100T).Fsy2[i];
+                item.Fcy2Alfa085T = IterItems.Values.FirstOrDefault(v => v.Xn == x2_Alfa085T).Fsy2[i];
+                item.Fcy2Alfa100N = IterItems.Values.FirstOrDefault(v => v.Xn == x2_Alfa100N).Fsy2[i];
+                item.Fcy2Alfa085N = IterItems.Values.FirstOrDefault(v => v.Xn == x2_Alfa085N).Fsy2[i];
 
-                Temp.Add(i, item);
+                SearchItems.Add(i, item);
             }
 
             for (int i = 0; i < S_Cnt; i++)
             {
-                var item1 = Values1[i];
+                var item1 = BarItems[i];
 
                 item1.Alfa100T = 0;
                 item1.Alfa085T = 0;
@@ -398,7 +398,7 @@ namespace TelnoVel
             // sums read these flags.
             for (int i = 0; i < Iter; i++)
             {
-                var item = Values2[i];
+                var item = IterItems[i];
                 item.Acx_Alfa100T = item.Xn < x_Alfa100T ? 1 : -1;
                 item.Acx_Alfa085T = item.Xn < x_Alfa085T ? 1 : -1;
                 item.Acx_Alfa100T = item.Xn < x_Alfa100T ? 1 : -1;
@@ -483,20 +483,20 @@ namespace TelnoVel
             // This is the pure-compression resistance with the full area, negative for
             // compression, in kN. ML_1 is its moment from an uneven bar layout.
             var ML_0 = -(Ac * alfa_cc * fc_FRP_d * 1000.0 + As / 1000.0 * Fyx);
-            var ML_1 = Values1.Values.Sum(v => v.Zi) * (Ai / 1000.0) * Fyx;
+            var ML_1 = BarItems.Values.Sum(v => v.Zi) * (Ai / 1000.0) * Fyx;
             // This is the resistance with 0.8 of the concrete area. It sets the height of the
             // horizontal line drawn later.
             NRd0x = -(0.8 * Ac * alfa_cc * fc_FRP_d * 1000.0 + As / 1000.0 * Fyx);
 
             #region Start
-            var ab = Values2.Values.Sum(v => (v.Ac1 > 0) ? v.Acn : 0);
-            var nd = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 + Values1.Values.Sum(v => v.Alfa100T < 0 ? v.Alfa100T : 0) * (Ai / 1000.0) * f_yd;
-            var cm = 0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + Values1.Values.Sum(v => v.Alfa100T < 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
+            var ab = IterItems.Values.Sum(v => (v.Ac1 > 0) ? v.Acn : 0);
+            var nd = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 + BarItems.Values.Sum(v => v.Alfa100T < 0 ? v.Alfa100T : 0) * (Ai / 1000.0) * f_yd;
+            var cm = 0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + BarItems.Values.Sum(v => v.Alfa100T < 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
             #endregion
 
-            var ac = Values2.Values.Sum(v => (v.Ac1 > 0) ? v.Acn : 0);
-            var aj = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 - Values1.Values.Sum(v => v.Alfa100T) * (Ai / 1000.0) * f_yd);
-            var ak = 0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) + Values1.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
+            var ac = IterItems.Values.Sum(v => (v.Ac1 > 0) ? v.Acn : 0);
+            var aj = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 - BarItems.Values.Sum(v => v.Alfa100T) * (Ai / 1000.0) * f_yd);
+            var ak = 0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) + BarItems.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
 
             #region AsIter
 
@@ -505,41 +505,41 @@ namespace TelnoVel
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa3 += ((Temp.Values[j].FcyAlfa100N > 0) ? Temp.Values[j].FcyAlfa100N : 0) * (Values1.Values[j].Dyi - 0.4 * x_Alfa100N);
+                aa3 += ((SearchItems.Values[j].FcyAlfa100N > 0) ? SearchItems.Values[j].FcyAlfa100N : 0) * (BarItems.Values[j].Dyi - 0.4 * x_Alfa100N);
             }
             #endregion
 
-            var ao = Values2.Values.Sum(v => (v.Acx_Alfa100T > 0) ? v.Acn : 0);
+            var ao = IterItems.Values.Sum(v => (v.Acx_Alfa100T > 0) ? v.Acn : 0);
             var al = 0.0;
             var ap = 0.8 * ao * alfa_cc * fc_FRP_d * 1000.0 * (Eps_nd - 0.4 * x_Alfa100T);
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                ap += ((Temp.Values[j].FcyAlfa100T < 0) ? -Temp.Values[j].FcyAlfa100T : 0) * (Eps_nd - Values1.Values[j].Dyi);
+                ap += ((SearchItems.Values[j].FcyAlfa100T < 0) ? -SearchItems.Values[j].FcyAlfa100T : 0) * (Eps_nd - BarItems.Values[j].Dyi);
             }
 
-            var an = Values1.Values.Sum(v => (v.Alfa100N > 0) ? v.Alfa100N : 0) * (Ai / 1000.0) * f_yd;
+            var an = BarItems.Values.Sum(v => (v.Alfa100N > 0) ? v.Alfa100N : 0) * (Ai / 1000.0) * f_yd;
 
             #region AsIter1
             var aa6 = 0.0;
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa6 += ((Values1.Values[j].Alfa100N > 0) ? Values1.Values[j].Alfa100N : 0) * Values1.Values[j].Ziabs;
+                aa6 += ((BarItems.Values[j].Alfa100N > 0) ? BarItems.Values[j].Alfa100N : 0) * BarItems.Values[j].Ziabs;
             }
 
             aa6 = aa6 * (Ai / 1000.0) * f_yd;
             #endregion
 
             var am = As / 1000.0 * f_yd;
-            var ar = Ai / 1000.0 * f_yd * Values1.Values.Sum(v => v.Zi);
+            var ar = Ai / 1000.0 * f_yd * BarItems.Values.Sum(v => v.Zi);
 
             #region Start2
-            var dd = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 - Values1.Values.Sum(v => v.Alfa100T > 0 ? v.Alfa100T : 0) * (Ai / 1000.0) * f_yd;
-            var cn = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + Values1.Values.Sum(v => v.Alfa100T > 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
+            var dd = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 - BarItems.Values.Sum(v => v.Alfa100T > 0 ? v.Alfa100T : 0) * (Ai / 1000.0) * f_yd;
+            var cn = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + BarItems.Values.Sum(v => v.Alfa100T > 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
 
-            var ce = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 + Values1.Values.Sum(v => v.Alfa100T) * (Ai / 1000.0) * f_yd);
+            var ce = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 + BarItems.Values.Sum(v => v.Alfa100T) * (Ai / 1000.0) * f_yd);
 
-            var ck = -0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) - Values1.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
+            var ck = -0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) - BarItems.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
             #endregion
             #region AsIter2
             var aa7 = 0.0;
@@ -547,13 +547,13 @@ namespace TelnoVel
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa8 += ((Temp.Values[j].Fcy2Alfa100N > 0) ? Temp.Values[j].Fcy2Alfa100N : 0) * (Values1.Values[j].Dyi2 - 0.4 * x2_Alfa100N);
+                aa8 += ((SearchItems.Values[j].Fcy2Alfa100N > 0) ? SearchItems.Values[j].Fcy2Alfa100N : 0) * (BarItems.Values[j].Dyi2 - 0.4 * x2_Alfa100N);
             }
 
             aa8 = -aa8;
             #endregion
 
-            var bf = Values2.Values.Sum(v => (v.Acx_Alfa100T > 0) ? v.Acn : 0);
+            var bf = IterItems.Values.Sum(v => (v.Acx_Alfa100T > 0) ? v.Acn : 0);
             var bi = 0.0;
 
             var an2 = 0.8 * bf * alfa_cc * fc_FRP_d * 1000.0 * (Eps_nd2 - 0.4 * x2_Alfa100T);
@@ -561,19 +561,19 @@ namespace TelnoVel
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                an2 += ((Temp.Values[j].Fcy2Alfa100T < 0) ? -Temp.Values[j].Fcy2Alfa100T : 0) * (Eps_nd2 - Values1.Values[j].Dyi2);
+                an2 += ((SearchItems.Values[j].Fcy2Alfa100T < 0) ? -SearchItems.Values[j].Fcy2Alfa100T : 0) * (Eps_nd2 - BarItems.Values[j].Dyi2);
             }
 
             an2 = -an2;
 
-            var ey = -Values1.Values.Sum(v => (v.Alfa100N < 0) ? v.Alfa100N : 0) * (Ai / 1000.0) * f_yd;
+            var ey = -BarItems.Values.Sum(v => (v.Alfa100N < 0) ? v.Alfa100N : 0) * (Ai / 1000.0) * f_yd;
 
             #region AsIter3
             var aa10 = 0.0;
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa10 += ((Values1.Values[j].Alfa100N < 0) ? Values1.Values[j].Alfa100N : 0) * Values1.Values[j].Ziabs;
+                aa10 += ((BarItems.Values[j].Alfa100N < 0) ? BarItems.Values[j].Alfa100N : 0) * BarItems.Values[j].Ziabs;
             }
 
             aa10 = aa10 * (Ai / 1000.0) * f_yd;
@@ -583,13 +583,13 @@ namespace TelnoVel
             // have been computed.
             alfa_cc = 0.85;
             var S_cc = -(Ac * alfa_cc * fc_FRP_d * 1000.0 + As / 1000.0 * Fyx);
-            var S_ccy = Values1.Values.Sum(v => v.Zi) * (Ai / 1000.0) * Fyx;
+            var S_ccy = BarItems.Values.Sum(v => v.Zi) * (Ai / 1000.0) * Fyx;
             NRd0x_085 = -(0.8 * Ac * alfa_cc * fc_FRP_d * 1000.0 +  As / 1000.0 * Fyx);
 
-            var ek = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 + Values1.Values.Sum(v => v.Alfa085T < 0 ? v.Alfa085T : 0) * (Ai / 1000.0) * f_yd;
-            var dk = 0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + Values1.Values.Sum(v => v.Alfa085T < 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
-            var bt = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 - Values1.Values.Sum(v => v.Alfa085T) * (Ai / 1000.0) * f_yd);
-            var et = 0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) + Values1.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
+            var ek = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 + BarItems.Values.Sum(v => v.Alfa085T < 0 ? v.Alfa085T : 0) * (Ai / 1000.0) * f_yd;
+            var dk = 0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + BarItems.Values.Sum(v => v.Alfa085T < 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
+            var bt = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 - BarItems.Values.Sum(v => v.Alfa085T) * (Ai / 1000.0) * f_yd);
+            var et = 0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) + BarItems.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
 
             #region AsIter4
 
@@ -598,69 +598,69 @@ namespace TelnoVel
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                at += ((Temp.Values[j].FcyAlfa085N > 0) ? Temp.Values[j].FcyAlfa085N : 0) * (Values1.Values[j].Dyi - 0.4 * x_Alfa085N);
+                at += ((SearchItems.Values[j].FcyAlfa085N > 0) ? SearchItems.Values[j].FcyAlfa085N : 0) * (BarItems.Values[j].Dyi - 0.4 * x_Alfa085N);
             }
             #endregion
 
-            var au = Values2.Values.Sum(v => (v.Acx_Alfa085T > 0) ? v.Acn : 0);
+            var au = IterItems.Values.Sum(v => (v.Acx_Alfa085T > 0) ? v.Acn : 0);
             var aw = 0.0;
             var ec = 0.8 * au * alfa_cc * fc_FRP_d * 1000.0 * (Eps_nd - 0.4 * x_Alfa085T);
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                ec += ((Temp.Values[j].FcyAlfa085T < 0) ? -Temp.Values[j].FcyAlfa085T : 0) * (Eps_nd - Values1.Values[j].Dyi);
+                ec += ((SearchItems.Values[j].FcyAlfa085T < 0) ? -SearchItems.Values[j].FcyAlfa085T : 0) * (Eps_nd - BarItems.Values[j].Dyi);
             }
 
-            var ay = Values1.Values.Sum(v => (v.Alfa085N > 0) ? v.Alfa085N : 0) * (Ai / 1000.0) * f_yd;
+            var ay = BarItems.Values.Sum(v => (v.Alfa085N > 0) ? v.Alfa085N : 0) * (Ai / 1000.0) * f_yd;
 
             #region AsIter5
             var aa14 = 0.0;
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa14 += ((Values1.Values[j].Alfa085N > 0) ? Values1.Values[j].Alfa085N : 0) * Values1.Values[j].Ziabs;
+                aa14 += ((BarItems.Values[j].Alfa085N > 0) ? BarItems.Values[j].Alfa085N : 0) * BarItems.Values[j].Ziabs;
             }
 
             aa14 = aa14 * (Ai / 1000.0) * f_yd;
             #endregion
 
             var dn = As / 1000.0 * f_yd;
-            var dv = Ai / 1000.0 * f_yd * Values1.Values.Sum(v => v.Zi);
-            var em = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 - Values1.Values.Sum(v => v.Alfa085T > 0 ? v.Alfa085T : 0) * (Ai / 1000.0) * f_yd;
+            var dv = Ai / 1000.0 * f_yd * BarItems.Values.Sum(v => v.Zi);
+            var em = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 - BarItems.Values.Sum(v => v.Alfa085T > 0 ? v.Alfa085T : 0) * (Ai / 1000.0) * f_yd;
 
-            var el = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + Values1.Values.Sum(v => v.Alfa085T > 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
-            var bz = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 + Values1.Values.Sum(v => v.Alfa085T) * (Ai / 1000.0) * f_yd);
-            var ej = -0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) - Values1.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
+            var el = -0.8 * ab * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_nd) + BarItems.Values.Sum(v => v.Alfa085T > 0 ? v.Zi : 0) * (Ai / 1000.0) * f_yd;
+            var bz = -(0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 + BarItems.Values.Sum(v => v.Alfa085T) * (Ai / 1000.0) * f_yd);
+            var ej = -0.8 * Eps_lim * ac * alfa_cc * fc_FRP_d * 1000.0 * (0.5 * (d / 1000.0) - 0.4 * Eps_lim * Eps_nd) - BarItems.Values.Sum(v => v.Ziabs) * (Ai / 1000.0) * f_yd;
 
             var aa15 = 0.0;
             var ef = 0.0;
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                ef += ((Temp.Values[j].Fcy2Alfa085N > 0) ? Temp.Values[j].Fcy2Alfa085N : 0) * (Values1.Values[j].Dyi2 - 0.4 * x2_Alfa085N);
+                ef += ((SearchItems.Values[j].Fcy2Alfa085N > 0) ? SearchItems.Values[j].Fcy2Alfa085N : 0) * (BarItems.Values[j].Dyi2 - 0.4 * x2_Alfa085N);
             }
 
             ef = -ef;
 
-            var ep = Values2.Values.Sum(v => (v.Acx_Alfa085T > 0) ? v.Acn : 0);
+            var ep = IterItems.Values.Sum(v => (v.Acx_Alfa085T > 0) ? v.Acn : 0);
             var et2 = 0.0;
 
             var ed = 0.8 * ep * alfa_cc * fc_FRP_d * 1000.0 * (Eps_nd2 - 0.4 * x2_Alfa085T);
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                ed += ((Temp.Values[j].Fcy2Alfa085T < 0) ? -Temp.Values[j].Fcy2Alfa085T : 0) * (Eps_nd2 - Values1.Values[j].Dyi2);
+                ed += ((SearchItems.Values[j].Fcy2Alfa085T < 0) ? -SearchItems.Values[j].Fcy2Alfa085T : 0) * (Eps_nd2 - BarItems.Values[j].Dyi2);
             }
 
             ed = -ed;
 
-            var ex = -Values1.Values.Sum(v => (v.Alfa085N < 0) ? v.Alfa085N : 0) * (Ai / 1000.0) * f_yd;
+            var ex = -BarItems.Values.Sum(v => (v.Alfa085N < 0) ? v.Alfa085N : 0) * (Ai / 1000.0) * f_yd;
 
             #region AsIter6
             var aa17 = 0.0;
 
             for (int j = 0; j < S_Cnt; j++)
             {
-                aa17 += ((Values1.Values[j].Alfa085N < 0) ? Values1.Values[j].Alfa085N : 0) * Values1.Values[j].Ziabs;
+                aa17 += ((BarItems.Values[j].Alfa085N < 0) ? BarItems.Values[j].Alfa085N : 0) * BarItems.Values[j].Ziabs;
             }
 
             aa17 = aa17 * (Ai / 1000.0) * f_yd;

@@ -1,11 +1,11 @@
 namespace TelnoVel
 {
 	/// <summary>
-	/// Plain holder of per-item values. Every property just reads or writes its backing field
+	/// Plain holder of per-bar values. Every property just reads or writes its backing field
 	/// without any check, so Yiabs and Ziabs are not derived from Yi and Zi; callers have to set
 	/// them.
 	/// </summary>
-	public class CircleItem1
+	public class CircleBarItem
 	{
 		/// <summary>
 		/// Backing fields, one for each public property below.
