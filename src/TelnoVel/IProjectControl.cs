@@ -3,71 +3,71 @@ using System.Drawing.Printing;
 namespace TelnoVel
 {
 	/// <summary>
-	/// 計算プロジェクトのコントロールインタフェース
+	/// Obrazovka jednoho typu projektu v hlavním okně
 	/// </summary>
 	public interface IProjectControl
 	{
 		/// <summary>
-		/// 計算プロジェクトのタイトルを取得する
+		/// Název typu projektu
 		/// </summary>
 		string Title { get; }
 		/// <summary>
-		/// 入力値を検証する
+		/// Kontrola vstupních hodnot
 		/// </summary>
 		/// <returns></returns>
 		bool Validate();
 		/// <summary>
-		/// 一時変数に保存された値で現在のコントロールの値を更新する
+		/// Potvrdí současné hodnoty jako uložené
 		/// </summary>
 		void Accept();
 		/// <summary>
-		/// 保存された値で現在のコントロールの値を更新する
+		/// Vrátí pole na uložené hodnoty
 		/// </summary>
 		void Reset();
 		/// <summary>
-		/// 現在の全ての値をデフォルトの値にリセットする
+		/// Nastaví všechna pole na výchozí hodnoty
 		/// </summary>
 		void New();
 		/// <summary>
-		/// プロジェクトファイルの値をコントロールに設定する
+		/// Načte hodnoty polí ze souboru projektu
 		/// </summary>
-		/// <param name="path">プロジェクトファイルのパス</param>
-		/// <returns>ファイルが正常に読み込まれた</returns>
+		/// <param name="path">cesta k souboru projektu</param>
+		/// <returns>true, pokud se soubor načetl</returns>
 		bool LoadValues(string path);
 
 		/// <summary>
-		/// コントロールの値をプロジェクトファイルに保存する
+		/// Uloží hodnoty polí do souboru projektu
 		/// </summary>
-		/// <param name="lastDir">最後に操作したプロジェクトファイルのディレクトリ</param>
-		/// <param name="fileName">プロジェクトファイル名</param>
+		/// <param name="lastDir">adresář souboru projektu</param>
+		/// <param name="fileName">název souboru projektu</param>
 		void SaveValues(string lastDir, string fileName);
 		/// <summary>
-		/// 外力が計算できるかを計算する
+		/// Provede výpočet a zobrazí výsledky
 		/// </summary>
 		void Calculate();
 
 		/// <summary>
-		/// プロジェクトが変更されたかを返す
+		/// Zda se některé pole liší od uložené hodnoty
 		/// </summary>
 		/// <returns></returns>
 		bool IsPrjModified();
 
 		/// <summary>
-		/// 印刷する全ページ数を取得する
+		/// Počet tištěných stran
 		/// </summary>
 		/// <param name="cfg"></param>
 		/// <returns></returns>
 		int GetPrintPages(Configs cfg);
 
 		/// <summary>
-		/// コントロールの持つ印刷ページ数を設定する
+		/// Nastaví rozsah tištěných stran
 		/// </summary>
 		/// <param name="startPage"></param>
 		/// <param name="endPage"></param>
 		void SetPrint(int startPage, int endPage);
 
 		/// <summary>
-		/// 印刷する
+		/// Vytiskne jednu stranu
 		/// </summary>
 		/// <param name="cfg"></param>
 		/// <param name="ev"></param>

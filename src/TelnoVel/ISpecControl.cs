@@ -1,46 +1,46 @@
 namespace TelnoVel
 {
     /// <summary>
-    /// 仕様変更情報の取得、保存管理インターフェース
+    /// Vstupní pole projektu: hodnota, výchozí a uložená hodnota, změny
     /// </summary>
     public interface ISpecControl
     {
 		/// <summary>
-		/// 仕様変更の名前を取得設定する
+		/// Název pole, podle něj se hodnota ukládá do souboru projektu
 		/// </summary>
 		string Name { get; set; }
 		/// <summary>
-		/// プロジェクトファイルに保存されたテキストを取得設定する
+		/// Text pole, který se ukládá do souboru projektu
 		/// </summary>
 		string Text { get; set; }
 		/// <summary>
-		/// デフォルトのテキストを取得設定する
+		/// Výchozí text pole
 		/// </summary>
 		string Default { get; set; }
 		/// <summary>
-		/// 元データのテキストを取得設定する
+		/// Uložený (původní) text pole
 		/// </summary>
 		string Original { get; set; }
 		/// <summary>
-		/// 仕様変更情報をプロジェクトファイルから読み込んだテキストに戻す
+		/// Vrátí pole na uložený text
 		/// </summary>
 		void Reset();
 		/// <summary>
-		/// 元データ以外のプロパティにオブジェクトの値をテキストにして設定する
+		/// Nastaví hodnotu jako uložený text pole (DBNull dává výchozí text)
 		/// </summary>
-		/// <param name="val">テキスト変換するオブジェクト</param>
+		/// <param name="val">hodnota převedená na text</param>
 		void SetOriginal(object val);
 		/// <summary>
-		/// 現在保持しているテキストをプロジェクトファイルに保存するテキストに決定する
+		/// Potvrdí současný text jako uložený
 		/// </summary>
 		void Accept();
 		/// <summary>
-		/// テキストが変更されているかを取得する
+		/// Zda se text liší od uloženého
 		/// </summary>
 		bool IsModified { get; }
 
 		/// <summary>
-		/// 文字入力を無効にする
+		/// Zákaz úprav pole
 		/// </summary>
 		bool ReadOnly { get; set; }
 	}

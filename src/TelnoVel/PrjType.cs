@@ -1,28 +1,28 @@
 namespace TelnoVel
 {
 	/// <summary>
-	/// プロジェクトのタイプ
+	/// Typ projektu
 	/// </summary>
 	public enum PrjType
 	{
 		/// <summary>
-		/// 角形柱梁受扦菫俊綬
+		/// Betonový obdélníkový sloup - tlak a ohyb
 		/// </summary>
 		SquarePillarProject,
 		/// <summary>
-		/// 円形柱梁受扦菫俊綬
+		/// Betonový kruhový sloup - tlak a ohyb
 		/// </summary>
 		CirclePillarProject,
 		/// <summary>
-		/// 疎コンクリート構造体の強度検討・補強工法の選定支援システムプロジェクト
+		/// Beton - ohyb a smyk
 		/// </summary>
 		ConstructStrengthProject,
 		/// <summary>
-		/// 枝垂記念樹補強工設計支援システム
+		/// Zdivo - ohyb a smyk
 		/// </summary>
 		SpiBarProject,
 		/// <summary>
-		/// 未知のプロジェクト
+		/// Neznámý typ projektu
 		/// </summary>
 		Unknown
 	}

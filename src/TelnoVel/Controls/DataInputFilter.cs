@@ -3,44 +3,44 @@ using System.Windows.Forms;
 namespace TelnoVel.Controls
 {
 	/// <summary>
-	/// 入力制限の種類
+	/// Omezení vstupu pole
 	/// </summary>
 	public enum DataInputFilter
 	{
 		/// <summary>
-		/// 入力制限なし
+		/// Bez omezení
 		/// </summary>
 		None,
 		/// <summary>
-		/// 符号無し整数
+		/// Celé číslo bez znaménka
 		/// </summary>
 		UnsignedInteger,
 		/// <summary>
-		/// 符号付き整数
+		/// Celé číslo se znaménkem
 		/// </summary>
 		Integer,
 		/// <summary>
-		/// 符号無し小数
+		/// Desetinné číslo bez znaménka
 		/// </summary>
 		UnsignedFloat,
 		/// <summary>
-		/// 符号付き小数
+		/// Desetinné číslo se znaménkem
 		/// </summary>
 		Float,
 		/// <summary>
-		/// 文字のみ
+		/// Jen písmena
 		/// </summary>
 		OnlyLetter,
 		/// <summary>
-		/// 数字のみ
+		/// Jen číslice
 		/// </summary>
 		OnlyDigit,
 		/// <summary>
-		/// 符号無し大きな整数
+		/// Velké celé číslo bez znaménka
 		/// </summary>
 		UnsignedLong,
 		/// <summary>
-		/// 符号付き大きな整数
+		/// Velké celé číslo se znaménkem
 		/// </summary>
 		Long
 	}
