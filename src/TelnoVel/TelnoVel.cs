@@ -57,11 +57,11 @@ namespace TelnoVel
     private string m_mobil;
     public string Mobil { get { return m_mobil; } set { m_mobil = value; } }
 
-    private string m_nampory;
-    public string NamePrj { get { return m_nampory; } set { m_nampory = value; } }
+    private string m_nameprj;
+    public string NamePrj { get { return m_nameprj; } set { m_nameprj = value; } }
 
-    private string m_numpory;
-    public string NumPrj { get { return m_numpory; } set { m_numpory = value; } }
+    private string m_numprj;
+    public string NumPrj { get { return m_numprj; } set { m_numprj = value; } }
 
     private string m_pagenum;
     public string PageNum { get { return m_pagenum; } set { m_pagenum = value; } }

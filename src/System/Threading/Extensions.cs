@@ -12,8 +12,8 @@ namespace System.Threading
         /// </summary>
         public static void WithReadLock(this ReaderWriterLockSlim rw, Action action)
         {
-            bool doLock = rw.RecursiveReadCount > 0;
-            if (!doLock)
+            bool alreadyHeld = rw.RecursiveReadCount > 0;
+            if (!alreadyHeld)
             {
                 rw.EnterReadLock();
             }
@@ -23,7 +23,7 @@ namespace System.Threading
             }
             finally
             {
-                if (!doLock)
+                if (!alreadyHeld)
                 {
                     rw.ExitReadLock();
                 }
