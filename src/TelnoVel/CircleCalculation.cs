@@ -32,28 +32,28 @@ namespace TelnoVel
 
         public bool IsTlacena; //Ci je predpokladane ci prierez je celý tlačený
 
-        public double Ac; ///<summary>Plocha betónu</summary>
+        public double Ac; //Plocha betónu
         
-        public double Alfa; ///<summmary>Uhol medzi vstuhami</summary>
-        public double r; ///<summary>Polomer priezeru [mm]</summary>
-        public double As; ///<summary>Plocha vystuže [mm2]</summary>
-        public double f_cd; ///<summary>Návrhová pevnost betónu</summary>
-        public double f_yd; ///<summary>Návrhová pevnost výstuže</summary>
-        public double Eps_lim; ///<summary>Medzný pomer pretvorenia</summary>
-        public double Eps_lim2; ///<summary>Medzný pomer pretvorenia2</summary>
-        public double Eps_s; ///<summary>Pomer pretvorenia pri ohybe</summary>
+        public double Alfa; //Uhol medzi vstuhami
+        public double r; //Polomer priezeru [mm]
+        public double As; //Plocha vystuže [mm2]
+        public double f_cd; //Návrhová pevnost betónu
+        public double f_yd; //Návrhová pevnost výstuže
+        public double Eps_lim; //Medzný pomer pretvorenia
+        public double Eps_lim2; //Medzný pomer pretvorenia2
+        public double Eps_s; //Pomer pretvorenia pri ohybe
         public double Psi_x;
         public double fc_FRP_k;
-        public double My; ///<summary>Moment</summary>
-        public double Mz; ///<summary>Moment</summary>
+        public double My; //Moment
+        public double Mz; //Moment
 
-        public double fc_FRP_d; ///<summary>Navrhova pevnost z FRP</summary>
-        public bool IsOk; ///<summary>Ci je navrh v poriadku</summary>
+        public double fc_FRP_d; //Navrhova pevnost z FRP
+        public bool IsOk; //Ci je navrh v poriadku
 
         public double NRd0x;
         public double NRd0x_085;
         
-        public Series body; ///<summary>Objekst bodov</summary>
+        public Series body; //Objekst bodov
         public Series body085;
         public Series line;
         public Series vysledek;

@@ -94,7 +94,6 @@ namespace TelnoVel
         /// </summary>
         public SpiBarCalculation()
         {
-            // построчное присваивание констант
             this.m18 = 1;
             this.m19 = 0.0035;
             this.m41 = M41;
@@ -193,7 +192,6 @@ namespace TelnoVel
         /// </summary>
         public void Calculate()
         {
-            // построчное присваивание
             this.m41 = M41;
             this.m25 = m24 * m14;
             this.m27 = K * Math.Pow(m25, 0.7) * Math.Pow(m15, 0.3);
