@@ -91,10 +91,10 @@ namespace TelnoVel
             Ac = PI * (r / 1000.0) * (r / 1000.0);
             // This is the confinement term from the wrapping: strength times thickness times
             // number of layers, over 1.75 times the radius. It adds 4 × Psi_x to Fck, and the sum
-            // is divided by 1.5 on the next lines.
+            // is divided by GAMA_C (1.5) on the next lines.
             Psi_x = (double)tka.F_frp * (double)tka.T_frp * n / (r * 1.75);
             fc_FRP_k = (double)beton.Fck + 4.0 * Psi_x;
-            fc_FRP_d = fc_FRP_k / 1.5;
+            fc_FRP_d = fc_FRP_k / (double)Beton.GAMA_C;
             // S_Cnt must be positive. With zero bars, BarItems stays empty and the Max calls below
             // throw InvalidOperationException.
             Alfa = 360.0 / S_Cnt;

@@ -429,7 +429,7 @@ namespace TelnoVel
       Psi_x = Utils.Round((tka.F_frp * tka.T_frp * Cnt_t) / (r * 1.75M), 2);
 
       fc_FRP_k = Utils.Round(beton.Fck + 4 * Psi_x, 2);
-      fc_FRP_d = Utils.Round(fc_FRP_k / 1.5M, 2); // MPa
+      fc_FRP_d = Utils.Round(fc_FRP_k / Beton.GAMA_C, 2); // MPa
       Psi_s = ocel.Fyd;
       // Only the stress used for the squash load (points 1) is capped at 400 MPa. F_s1 and F_s2
       // still use the uncapped ocel.Fyd.

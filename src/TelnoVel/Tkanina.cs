@@ -10,9 +10,7 @@ namespace TelnoVel
         /// A shared constant for every sheet, kept as decimal so arithmetic with the decimal
         /// properties needs no conversion.
         /// </summary>
-        public const decimal GAMA_FRP = 
-            // γfu
-            0.0175M;
+        public const decimal GAMA_FRP = 0.0175M; // γfu
 
         string name;
 
