@@ -6,11 +6,11 @@ using System.Windows.Forms.Design;
 
 namespace TelnoVel.Controls
 {
+    /// <summary>
+    /// Hosts one ISpecControl and re-raises its modification changes to the form.
+    /// </summary>
     public partial class LabelUnitControl : UserControl
     {
-        /// <summary>
-        /// Hosts one ISpecControl and re-raises its modification changes to the form.
-        /// </summary>
         public delegate void ModifyChangedEvent(object sender, EventArgs args);
         public event ModifyChangedEvent OnModifyChanged;
         private IContainer components = null;

@@ -9,13 +9,11 @@ using System.Globalization;
 namespace TelnoVel.Controls
 {
     /// <summary>
-    /// Text box that filters input by InputFilter, normalises numbers on assignment and on focus
-    /// loss, and tracks whether Text or ID differ from the stored original values.
+    /// Základní textový control. Text box that filters input by InputFilter, normalises numbers
+    /// on assignment and on focus loss, and tracks whether Text or ID differ from the stored
+    /// original values.
     /// </summary>
     [Category("SpecControls")]
-    /// <summary>
-    /// Základní textový control
-    /// </summary>
     public class SpecEdit : TextBox, ISpecControl
     {
         private string _defaultText = "";
