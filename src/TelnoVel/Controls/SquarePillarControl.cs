@@ -206,7 +206,7 @@ namespace TelnoVel.Controls
                     // and MarginBounds is used as is. Otherwise margins are shifted back by half
                     // the unprintable width and height of the page.
                     if (graph.VisibleClipBounds.X < 0)
-                        rect = (RectangleF)m;
+                        rect = m;
                     else
                         rect = new RectangleF(ev.MarginBounds.Left - (ev.PageBounds.Width - graph.VisibleClipBounds.Width) / 2,
                                               ev.MarginBounds.Top - (ev.PageBounds.Height - graph.VisibleClipBounds.Height) / 2,
@@ -415,7 +415,7 @@ namespace TelnoVel.Controls
                             dtmpVal = _calc.beton.Fcd;
                             pm.DrawAll(gLeftMargin, gTop, "Návrhová pevnost v tlaku", 200, "f", "cd", 20, dtmpVal.ToString("F2"), "MPa", "");
                             gTop += 20;
-                            dtmpVal = Math.Round(1.0M, 1);
+                            dtmpVal = SquareCalculation.ALFA;
                             pm.DrawAllSymbol(gLeftMargin, gTop, "", 200, "a", "", 20, dtmpVal.ToString("F1"), "", "");
 
                             // OCEL
@@ -440,7 +440,7 @@ namespace TelnoVel.Controls
                             pm.DrawAll(gLeftMargin, gTop, "", 70, "f", "yd", 20, dtmpVal.ToString("F0"), "MPa", "");
                             gTop += 25;
                             gLeftMargin -= 130;
-                            dtmpVal = 200;
+                            dtmpVal = SquareCalculation.E_S;
                             pm.DrawAll(gLeftMargin, gTop, "Modul pružnosti", 130, "E", "s", 20, dtmpVal.ToString("F0"), "GPa", "");
 
                             // ZESILUJICI VYZTUZ
@@ -570,33 +570,33 @@ namespace TelnoVel.Controls
             Series zatizeni = chart.Series["Vysledek"];
             // Min and Max on these series need at least one point each. CalculateGraph
             // must have filled "Body", "Body085" and "Vysledek", or these calls and
-            // Points[0] throw, and the catch below rethrows.
-            double mInX = body.Points.Max(m => m.XValue);
-            double mAInX = body.Points.Min(m => m.XValue);
-            double mInY = body.Points.Max(m => m.YValues[0]);
-            double mAInY = body.Points.Min(m => m.YValues[0]);
-            double m85InX = body085.Points.Max(m => m.XValue);
-            double m85AInX = body085.Points.Min(m => m.XValue);
-            double m85InY = body085.Points.Max(m => m.YValues[0]);
-            double m85AInY = body085.Points.Min(m => m.YValues[0]);
+            // Points[0] throw.
+            double bodyMaxX = body.Points.Max(m => m.XValue);
+            double bodyMinX = body.Points.Min(m => m.XValue);
+            double bodyMaxY = body.Points.Max(m => m.YValues[0]);
+            double bodyMinY = body.Points.Min(m => m.YValues[0]);
+            double body085MaxX = body085.Points.Max(m => m.XValue);
+            double body085MinX = body085.Points.Min(m => m.XValue);
+            double body085MaxY = body085.Points.Max(m => m.YValues[0]);
+            double body085MinY = body085.Points.Min(m => m.YValues[0]);
             // The load point is taken into the extremes together with both curves, so the
             // axes always keep the load point in view even when it lies outside the
             // diagram.
-            List<double> tmpXMax = new List<double>() { zatizeni.Points[0].XValue, mInX, m85InX };
-            List<double> tmpXMin = new List<double>() { zatizeni.Points[0].XValue, mAInX, m85AInX };
-            List<double> tmpYMax = new List<double>() { zatizeni.Points[0].YValues[0], mInY, m85InY };
-            List<double> tmpYMin = new List<double>() { zatizeni.Points[0].YValues[0], mAInY, m85AInY };
+            List<double> tmpXMax = new List<double>() { zatizeni.Points[0].XValue, bodyMaxX, body085MaxX };
+            List<double> tmpXMin = new List<double>() { zatizeni.Points[0].XValue, bodyMinX, body085MinX };
+            List<double> tmpYMax = new List<double>() { zatizeni.Points[0].YValues[0], bodyMaxY, body085MaxY };
+            List<double> tmpYMin = new List<double>() { zatizeni.Points[0].YValues[0], bodyMinY, body085MinY };
             double xMax = tmpXMax.Max();
-            double xAMin = tmpXMin.Min();
+            double xMin = tmpXMin.Min();
             double yMax = tmpYMax.Max();
-            double yAMin = tmpYMin.Min();
+            double yMin = tmpYMin.Min();
 
             Axis xAxis = chart.ChartAreas[0].AxisX;
             Axis yAxis = chart.ChartAreas[0].AxisY;
             double tempPlusX = Math.Abs(xMax);
-            double tempMinusX = Math.Abs(xAMin);
+            double tempMinusX = Math.Abs(xMin);
             double tempPlusY = Math.Abs(yMax);
-            double tempMinusY = Math.Abs(yAMin);
+            double tempMinusY = Math.Abs(yMin);
             double highValueX = tempPlusX > tempMinusX ? tempPlusX : tempMinusX;
             double highValueY = tempPlusY > tempMinusY ? tempPlusY : tempMinusY;
             string strhighValueX = ((int)highValueX).ToString();
@@ -608,13 +608,13 @@ namespace TelnoVel.Controls
             // 1 digit, so it is 1. Values below 1 truncate to "0" and also give 1.
             double intervalX = Math.Pow(10, inthighValueX - 1);
             double intervalY = Math.Pow(10, inthighValueY - 1);
-            // Rounds the X range outward to whole intervals. Example: xMax 347.2 and xAMin
+            // Rounds the X range outward to whole intervals. Example: xMax 347.2 and xMin
             // −120 with interval 100 give Floor(3.472)·100+100 = 400 and
             // Ceiling(−1.2)·100−100 = −200, so the axis runs from −200 to 400.
             double maxInter = Math.Floor(xMax / intervalX) * intervalX + intervalX;
-            double minInter = Math.Ceiling(xAMin / intervalX) * intervalX - intervalX;
+            double minInter = Math.Ceiling(xMin / intervalX) * intervalX - intervalX;
             double maxInterY = Math.Floor(yMax / intervalY) * intervalY + intervalY;
-            double minInterY = Math.Ceiling(yAMin / intervalY) * intervalY - intervalY;
+            double minInterY = Math.Ceiling(yMin / intervalY) * intervalY - intervalY;
 
             // Osa X
             xAxis.Maximum = maxInter;
@@ -863,7 +863,7 @@ namespace TelnoVel.Controls
         /// </summary>
         /// <returns>True = vse je v poradku.
         /// <para>False = chyba a tudiz se dalsi vypocet nemuze spustit.</para></returns>
-        public bool Validate()
+        public new bool Validate()
         {
             // Stops at the first failing field, in this order, so only one message is shown.
             try
