@@ -116,7 +116,7 @@ namespace TelnoVel.Controls
         /// <summary>
         /// Nacte hodnoty poli ctrls ze souboru projektu prj.
         /// </summary>
-        internal static bool LoadValues(IProjectControl prj, MainForm _mf, List<Control> _ctrls, string path)
+        internal static bool LoadValues(IProjectControl prj, MainForm mf, List<Control> ctrls, string path)
         {
             try
             {
@@ -133,7 +133,7 @@ namespace TelnoVel.Controls
                 if (xe.Name == "Projekt" && xe.HasChildNodes)
                 {
                     // Vyhledani konkretnich nodu
-                    foreach (Control c in _ctrls)
+                    foreach (Control c in ctrls)
                     {
                         XmlNode node = xe.SelectSingleNode(c.Name);
                         if (node != null)
@@ -145,8 +145,8 @@ namespace TelnoVel.Controls
                     Msg.ProcessError("Soubor není v požadovaném formátu. Data nelze načíst.");
                     return false;
                 }
-                _mf.tbxPrjName.Focus();
-                _mf.tbxPrjName.SelectAll();
+                mf.tbxPrjName.Focus();
+                mf.tbxPrjName.SelectAll();
                 // Accept marks the loaded values as unmodified, so IsPrjModified reports false
                 // right after loading.
                 prj.Accept();
@@ -190,7 +190,7 @@ namespace TelnoVel.Controls
         /// <summary>
         /// Tiskne jednu stranu projektu: ramecek, hlavicku, obsah strany (body) a paticku.
         /// </summary>
-        internal static void PrintPage(MainForm _mf, Configs cfg, PrintPageEventArgs ev, ref int _prnPage, int _prnEndPage, PrintBodyHandler body)
+        internal static void PrintPage(MainForm mf, Configs cfg, PrintPageEventArgs ev, ref int page, int endPage, PrintBodyHandler body)
         {
             try
             {
@@ -262,12 +262,12 @@ namespace TelnoVel.Controls
                     if (cfg.NamePrj == "true")
                     {
                         pm.DrawNormal(gLeftMargin, gTop, "Projekt: ");
-                        pm.DrawNormal(gLeftMargin + 50, gTop, _mf.tbxPrjName.Text.Trim());
+                        pm.DrawNormal(gLeftMargin + 50, gTop, mf.tbxPrjName.Text.Trim());
 
                     }
                     if (cfg.NumPrj == "true")
                     {
-                        pm.DrawNormal(right - pm.GetNormalTextWidth(_mf.tbxPrjNum.Text.Trim()) - 50, gTop, "Číslo:  " + _mf.tbxPrjNum.Text);
+                        pm.DrawNormal(right - pm.GetNormalTextWidth(mf.tbxPrjNum.Text.Trim()) - 50, gTop, "Číslo:  " + mf.tbxPrjNum.Text);
                     }
                     if (cfg.NamePrj == "true") gTop += 20;
                     gTop += 10;
@@ -278,7 +278,7 @@ namespace TelnoVel.Controls
                     // Posun textu
                     gTop += 20;
 
-                    body(cfg, ev, pm, _prnPage, ref gLeftMargin, ref gTop, right, width);
+                    body(cfg, ev, pm, page, ref gLeftMargin, ref gTop, right, width);
 
 
                     // The footer is built upward from the bottom margin. Each optional line moves
@@ -295,7 +295,7 @@ namespace TelnoVel.Controls
                     }
                     if (cfg.PageNum == "true")
                     {
-                        pm.DrawNormal(right - 60, gTop, "Strana " + _prnPage.ToString());
+                        pm.DrawNormal(right - 60, gTop, "Strana " + page.ToString());
                     }
                     if (cfg.DatePrn == "true" || cfg.PageNum == "true") gTop -= 30;
 
@@ -320,10 +320,10 @@ namespace TelnoVel.Controls
                     graph.DrawLine(p, left, gTop, right, gTop);
                     pm.Dispose(); p.Dispose(); cFont.Dispose(); sf.Dispose();
 
-                    // Must be set before the increment, because _prnPage still holds the page just
-                    // drawn. The job ends after _prnEndPage.
-                    ev.HasMorePages = _prnPage < _prnEndPage;
-                    _prnPage++;
+                    // Must be set before the increment, because page still holds the page just
+                    // drawn. The job ends after endPage.
+                    ev.HasMorePages = page < endPage;
+                    page++;
                 }
                 else
                 {
@@ -789,7 +789,7 @@ namespace TelnoVel.Controls
         /// <summary>
         /// Ulozi hodnoty poli ctrls projektu prj typu typProjektu do souboru.
         /// </summary>
-        internal static void SaveValues(IProjectControl prj, List<Control> _ctrls, string typProjektu, string lastDir, string fileName)
+        internal static void SaveValues(IProjectControl prj, List<Control> ctrls, string typProjektu, string lastDir, string fileName)
         {
             // The file is overwritten if it exists. The path is joined with a backslash, so
             // lastDir must not end with one.
@@ -799,7 +799,7 @@ namespace TelnoVel.Controls
             xtw.WriteStartDocument();
             xtw.WriteStartElement("Projekt");
             xtw.WriteElementString("TypProjektu", typProjektu);
-            foreach (Control c in _ctrls)
+            foreach (Control c in ctrls)
             {
                 xtw.WriteElementString(c.Name, ((ISpecControl)c).Text);
             }
