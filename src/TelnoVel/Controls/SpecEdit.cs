@@ -532,8 +532,8 @@ namespace TelnoVel.Controls
             {
                 // The sign is removed first so that zero trimming and padding work on digits only.
                 // It is re-added at the end, unless the value is zero.
-                bool iSminus = txt.StartsWith(negativeSign);
-                if (iSminus) txt = txt.Substring(negativeSign.Length);
+                bool isMinus = txt.StartsWith(negativeSign);
+                if (isMinus) txt = txt.Substring(negativeSign.Length);
 
                 if (IsFloatFilter())
                 {
@@ -589,7 +589,7 @@ namespace TelnoVel.Controls
                     if (Decimal.TryParse(txt, out _dvalue))
                     {
                         // A zero value loses its sign, so "-0.00" is never produced.
-                        if (_dvalue == 0) iSminus = false;
+                        if (_dvalue == 0) isMinus = false;
                     }
                 }
                 else
@@ -597,11 +597,11 @@ namespace TelnoVel.Controls
                     int _ivalue;
                     if (Int32.TryParse(txt, out _ivalue))
                     {
-                        if (_ivalue == 0) iSminus = false;
+                        if (_ivalue == 0) isMinus = false;
                     }
                 }
 
-                if (iSminus) txt = negativeSign + txt;
+                if (isMinus) txt = negativeSign + txt;
             }
             return txt;
         }
